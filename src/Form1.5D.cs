@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace SuoShuiFunction
+{
+    public partial class Form1
+    {
+        /// <summary>
+        /// Loads a stored attach set back onto the 5D digit and count buttons. Each value is joined
+        /// with a trailing ';' (digits 1 and 4 give "1;4;") because ShowByText reads that form.
+        /// </summary>
+        private void SetSelectedAttach5DDanToForm(DanData attach)
+        {
+            List<Button> fiveList = new List<Button>();
+            fiveList.Add(Attach1);
+            fiveList.Add(Attach2);
+            fiveList.Add(Attach3);
+            fiveList.Add(Attach4);
+            fiveList.Add(Attach5);
+            fiveList.Add(Attach6);
+            fiveList.Add(Attach7);
+            fiveList.Add(Attach8);
+            fiveList.Add(Attach9);
+            fiveList.Add(Attach10);
+            string Text = "";
+            // Text is built from the list order. ToString sorts Dan in place, so after any
+            // ToString call this order is ascending.
+            for (int i = 0; i < attach.Dan.Count; i++)
+            {
+                Text += attach.Dan[i].ToString() + ";";
+            }
+            ShowByText(Text, fiveList);
+
+            List<Button> countList = new List<Button>();
+            countList.Add(button7);
+            countList.Add(button8);
+            countList.Add(button9);
+            countList.Add(button10);
+            countList.Add(button11);
+            countList.Add(button12);
+            Text = "";
+            for (int i = 0; i < attach.Count.Count; i++)
+            {
+                Text += attach.Count[i].ToString() + ";";
+            }
+            ShowByText(Text, countList);
+        }
+
+        /// <summary>
+        /// Clicking a stored attach set takes it out of the list and makes it the one being edited.
+        /// It has to be added again to count in the next run.
+        /// </summary>
+        private void AllAttachs_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (AllAttachs.SelectedIndex < 0)
+                return;
+
+            // The form is filled and the copy taken before RemoveAt, while SelectedIndex still
+            // points at the chosen entry.
+            SetSelectedAttach5DDanToForm(D5Data.AttachDan[AllAttachs.SelectedIndex]);
+            CurrentAttach5 = D5Data.AttachDan[AllAttachs.SelectedIndex].Clone();
+            D5Data.AttachDan.RemoveAt(AllAttachs.SelectedIndex);
+            // The list is rebuilt so each label number matches its new position. With three sets,
+            // removing the second leaves "配胆1" and "配胆2".
+            AllAttachs.Items.Clear();
+            for (int i = 0; i < D5Data.AttachDan.Count; i++)
+                AllAttachs.Items.Add("配胆" + (i + 1).ToString());
+            ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
+        }
+
+        /// <summary>
+        /// Runs the 5D reduction from the text in ConditionShow, not from D5Data, so the text is
+        /// what gets filtered.
+        /// </summary>
+        private void Confirm5D_Click(object sender, EventArgs e)
+        {
+            BaseData data = new BaseData();
+            GetDanInfoByString(ConditionShow.Text, out data);
+            if (!data.MainDan.IsRight())
+            {
+                MessageBox.Show("主胆条件不完整，请检查");
+                return;
+            }
+            // Only the last attach set is checked. Sets added through the list have already passed
+            // IsRight.
+            if (data.AttachDan.Count > 0)
+            {
+                if (!data.AttachDan[data.AttachDan.Count - 1].IsRight())
+                {
+                    MessageBox.Show("配胆条件: " + data.AttachDan[data.AttachDan.Count - 1].ToString() + "不完整，请检查");
+                    return;
+                }
+            }
+            List<string> Result;
+            SuoShui5D.SuoShui(data, OnlyOneCountForChong.Checked, out Result);
+            string split = " ";
+            // The word "空格" in the separator box means a single space. Any other trimmed text is
+            // used literally.
+            if (Split5D.Text.Trim() != "空格")
+                split = Split5D.Text.Trim();
+
+            Count5D.Text = Result.Count.ToString();
+            // The row count box must hold an integer, or Int32.Parse throws.
+            ShowResult(Result, Result5D, Int32.Parse(RowCount5D.Text.Trim()), split);
+        }
+
+        private void FCopyResult_Click(object sender, EventArgs e)
+        {
+            if (Result5D.Text.Trim() != "")
+            {
+                // The text is selected, held for 100 ms, then deselected as a visible sign of the
+                // copy. The sleep blocks the UI thread for that time.
+                Clipboard.SetDataObject(Result5D.Text);
+                Result5D.Select(0, Result5D.Text.Length);
+                Result5D.Focus();
+                Thread.Sleep(100);
+                Result5D.Select(0, 0);
+            }
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+    }
+}
