@@ -98,7 +98,7 @@ namespace SuoShuiFunction
         {
             // Each attach set is followed by " | ", including the last one. The condition text is
             // parsed back from this form.
-            string str = "主胆: " + MainDan.ToString() + Environment.NewLine;
+            string str = "主胆: " + MainDan.ToString() + "\r\n";
             str += "配胆: ";
             for (int i = 0; i < AttachDan.Count; i++)
                 str += (AttachDan[i].ToString() + " | ");

@@ -351,6 +351,7 @@ namespace SuoShuiFunction
             this.TAttachList.Name = "TAttachList";
             this.TAttachList.Size = new System.Drawing.Size(71, 52);
             this.TAttachList.TabIndex = 5;
+            this.TAttachList.SelectedIndexChanged += new System.EventHandler(this.TAttachList_SelectedIndexChanged);
 
             this.TCondition.BackColor = System.Drawing.SystemColors.Menu;
             this.TCondition.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -379,6 +380,7 @@ namespace SuoShuiFunction
             this.AddTAttachList.TabIndex = 3;
             this.AddTAttachList.Text = "增加配胆";
             this.AddTAttachList.UseVisualStyleBackColor = false;
+            this.AddTAttachList.Click += new System.EventHandler(this.AddTAttachList_Click);
             this.TAttachDanFilter.BackColor = System.Drawing.Color.ForestGreen;
             this.TAttachDanFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TAttachDanFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

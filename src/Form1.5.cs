@@ -969,6 +969,7 @@ namespace SuoShuiFunction
             D23D5Clear.TabIndex = 35;
             D23D5Clear.Text = "清";
             D23D5Clear.UseVisualStyleBackColor = true;
+            D23D5Clear.Click += new EventHandler(D23D5Clear_Click);
             //
             // D23D5Paste
             //

@@ -298,7 +298,7 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void TMainDanFilter_SelectedIndexChanged(object sender, EventArgs e)
+        private void AddTAttachList_Click(object sender, EventArgs e)
         {
             // An incomplete attach condition is not stored; the user must finish it first.
             if (!CurrentAttach2.IsRight())
@@ -364,7 +364,7 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void TAttachDanFilter_SelectedIndexChanged(object sender, EventArgs e)
+        private void TAttachList_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedIndex becomes -1 when Items.Clear runs below, raising this event again; the
             // guard stops that re-entry.
@@ -385,6 +385,26 @@ namespace SuoShuiFunction
             {
                 TAttachList.Items.Add("配胆" + (i + 1).ToString());
             }
+            TCondition.Text = D2Data.ToString() + CurrentAttach2.ToString();
+        }
+
+        /// <summary>
+        /// 选择主胆过滤：预设的数字组替换主胆
+        /// </summary>
+        private void TMainDanFilter_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            List<Button> btnList = new List<Button>() { TMain1, TMain2, TMain3, TMain4, TMain5, TMain6, TMain7, TMain8, TMain9, TMain10 };
+            ShowFilterByCondition(btnList, TMainDanFilter.Items[TMainDanFilter.SelectedIndex].ToString(), out D2Data.MainDan.Dan);
+            TCondition.Text = D2Data.ToString() + CurrentAttach2.ToString();
+        }
+
+        /// <summary>
+        /// 选择配胆过滤：预设的数字组替换正在编辑的配胆
+        /// </summary>
+        private void TAttachDanFilter_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            List<Button> btnList = new List<Button>() { TAttach1, TAttach2, TAttach3, TAttach4, TAttach5, TAttach6, TAttach7, TAttach8, TAttach9, TAttach10 };
+            ShowFilterByCondition(btnList, TAttachDanFilter.Items[TAttachDanFilter.SelectedIndex].ToString(), out CurrentAttach2.Dan);
             TCondition.Text = D2Data.ToString() + CurrentAttach2.ToString();
         }
 

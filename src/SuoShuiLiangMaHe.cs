@@ -120,7 +120,7 @@ namespace SuoShuiFunction
         /// A number matches the list if it matches at least one pattern; an empty list never
         /// matches.
         /// </summary>
-        static bool IsIncludeXingTai(string text, List<string> xingTai)
+        internal static bool IsIncludeXingTai(string text, List<string> xingTai)
         {
             for (int i = 0; i < xingTai.Count; i++)
             {
@@ -378,6 +378,20 @@ namespace SuoShuiFunction
         public static void GetResult(string savePath, string seq, string num, bool isPre, LiangMaHeData data, List<int> sum,
             InCludeType type, List<string> xingTai, string result)
         {
+            GetResult(savePath, seq, num, isPre, result, realnum =>
+            {
+                string error;
+                GetError(realnum, data, sum, type, xingTai, out error);
+                return error;
+            });
+        }
+
+        /// <summary>
+        /// Writes the line of the pattern form; getError gives the miss reasons of the three digits
+        /// taken.
+        /// </summary>
+        internal static void GetResult(string savePath, string seq, string num, bool isPre, string result, Func<string, string> getError)
+        {
             string seqYear = seq;
 
             //如果不是190500029格式就不是时时彩号
@@ -425,11 +439,8 @@ namespace SuoShuiFunction
             }
             else
             {
-                string error = "";
                 resultText = seqYear + "期, " + preafter + count.ToString() + "注，" + "开奖号: " + realnum + "   挂  ";
-                GetError(realnum, data, sum, type, xingTai, out error);
-
-                resultText += error;
+                resultText += getError(realnum);
             }
 
 
