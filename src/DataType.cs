@@ -97,7 +97,8 @@ namespace SuoShuiFunction
         public override string ToString()
         {
             // Each attach set is followed by " | ", including the last one. The condition text is
-            // parsed back from this form.
+            // parsed back from this form; the main line ends with "\r\n" on every platform,
+            // because the parser splits lines there.
             string str = "主胆: " + MainDan.ToString() + "\r\n";
             str += "配胆: ";
             for (int i = 0; i < AttachDan.Count; i++)
