@@ -71,11 +71,26 @@ namespace SuoShuiFunction
             }
         }
 
-        static bool IsDanmAllRightByChong(bool chong, List<int> dans, List<int> counts, int a, int b, int c)
+        static bool IsDanmAllRightByChong(bool chong, List<int> dans, List<int> counts, int[] values)
         {
             if (chong)
-                return IsDanmAllRight(dans, counts, a, b, c);
-            return IsDanmAllRightForChong(dans, counts, a, b, c);
+                return IsDanmAllRight(dans, counts, values);
+            return IsDanmAllRightForChong(dans, counts, values);
+        }
+
+        /// <summary>
+        /// The values that the 胆, 合, 差 and 跨 sets are held against, in that order, for the digits
+        /// i, j, k: the digits, the pair sums' last digits, (x - y + 10) % 10 and |x - y|.
+        /// </summary>
+        static int[][] DanHeChaKua(int i, int j, int k)
+        {
+            return new[]
+            {
+                new[] { i, j, k },
+                new[] { (i + j) % 10, (i + k) % 10, (j + k) % 10 },
+                new[] { (i - j + 10) % 10, (i - k + 10) % 10, (j - k + 10) % 10 },
+                new[] { Math.Abs(i - j), Math.Abs(i - k), Math.Abs(j - k) }
+            };
         }
 
         /// <summary>
@@ -95,10 +110,11 @@ namespace SuoShuiFunction
                 {
                     for (int k = 0; k < 10; k++)
                     {
-                        if (!IsDanmAllRightByChong(danChong, dan, danCount, i, j, k) ||
-                            !IsDanmAllRightByChong(heChong, he, heCount, (i + j) % 10, (i + k) % 10, (j + k) % 10) ||
-                            !IsDanmAllRightByChong(chaChong, cha, chaCount, (i - j + 10) % 10, (i - k + 10) % 10, (j - k + 10) % 10) ||
-                            !IsDanmAllRightByChong(kuaChong, kua, kuaCount, Math.Abs(i - j), Math.Abs(i - k), Math.Abs(j - k)))
+                        int[][] values = DanHeChaKua(i, j, k);
+                        if (!IsDanmAllRightByChong(danChong, dan, danCount, values[0]) ||
+                            !IsDanmAllRightByChong(heChong, he, heCount, values[1]) ||
+                            !IsDanmAllRightByChong(chaChong, cha, chaCount, values[2]) ||
+                            !IsDanmAllRightByChong(kuaChong, kua, kuaCount, values[3]))
                             continue;
 
                         string num = i.ToString() + j.ToString() + k.ToString();
@@ -130,14 +146,15 @@ namespace SuoShuiFunction
                 int i = realnum[0] - '0';
                 int j = realnum[1] - '0';
                 int k = realnum[2] - '0';
+                int[][] values = DanHeChaKua(i, j, k);
                 string error = "";
-                if (!IsDanmAllRight(dan, danCount, i, j, k))
+                if (!IsDanmAllRight(dan, danCount, values[0]))
                     error += "胆码错  ";
-                if (!IsDanmAllRight(he, heCount, (i + j) % 10, (i + k) % 10, (j + k) % 10))
+                if (!IsDanmAllRight(he, heCount, values[1]))
                     error += "两码合错  ";
-                if (!IsDanmAllRight(cha, chaCount, (i - j + 10) % 10, (i - k + 10) % 10, (j - k + 10) % 10))
+                if (!IsDanmAllRight(cha, chaCount, values[2]))
                     error += "两码差错  ";
-                if (!IsDanmAllRight(kua, kuaCount, Math.Abs(i - j), Math.Abs(i - k), Math.Abs(j - k)))
+                if (!IsDanmAllRight(kua, kuaCount, values[3]))
                     error += "两码跨错  ";
                 if (heZhi.Count > 0 && !heZhi.Contains((i + j + k) % 10))
                     error += "合值错  ";

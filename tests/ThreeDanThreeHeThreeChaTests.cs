@@ -12,15 +12,24 @@ namespace SuoShuiFunction.Tests
     /// </summary>
     public class ThreeDanThreeHeThreeChaTests
     {
+        /// <summary>
+        /// 胆 1 hit three times with 计重胆: the hit counts start at 1, 2 and 3, so 1 and 2 are
+        /// taken off.
+        /// </summary>
+        static ThreeDanThreeHeThreeCha OpenWithDan1ThreeTimes()
+        {
+            ThreeDanThreeHeThreeCha form = Ui.Open<ThreeDanThreeHeThreeCha>();
+            Ui.Click(form, "Dan1", "DanCount1", "DanCount2");
+            Ui.Get<CheckBox>(form, "DanChong").Checked = true;
+            Ui.Click(form, "SuoShuiBtn");
+            return form;
+        }
+
         [Fact]
         public void SuoShuiCountsRepeatedDanOnlyWith计重胆()
         {
-            using (ThreeDanThreeHeThreeCha form = Ui.Open<ThreeDanThreeHeThreeCha>())
+            using (ThreeDanThreeHeThreeCha form = OpenWithDan1ThreeTimes())
             {
-                // 胆 1 hit three times: the hit counts start at 1, 2 and 3, so 1 and 2 are taken off.
-                Ui.Click(form, "Dan1", "DanCount1", "DanCount2");
-                Ui.Get<CheckBox>(form, "DanChong").Checked = true;
-                Ui.Click(form, "SuoShuiBtn");
                 Assert.Equal("1", Ui.Text(form, "LiangMaCount"));
                 Assert.Equal("111", Ui.Text(form, "LiangMaResult"));
 
@@ -99,13 +108,10 @@ namespace SuoShuiFunction.Tests
         [Fact]
         public void SaveAppendsHitAndMissLinesAndHistoryShowsThem()
         {
-            using (ThreeDanThreeHeThreeCha form = Ui.Open<ThreeDanThreeHeThreeCha>())
+            using (ThreeDanThreeHeThreeCha form = OpenWithDan1ThreeTimes())
             {
                 string path = Ui.HistoryPath();
                 Ui.SetText(form, "SavePath", path);
-                Ui.Click(form, "Dan1", "DanCount1", "DanCount2");
-                Ui.Get<CheckBox>(form, "DanChong").Checked = true;
-                Ui.Click(form, "SuoShuiBtn");
                 Ui.SetText(form, "SequenceNum", "190500029");
                 Ui.SetText(form, "TargetNumber", "12111");
                 Ui.Click(form, "LiangMaSaveResult");
