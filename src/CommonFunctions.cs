@@ -226,6 +226,18 @@ namespace SuoShuiFunction
         }
 
         /// <summary>
+        /// Reads the 每行显示数量 box: true with a whole number above 0, else false after telling the
+        /// user.
+        /// </summary>
+        public static bool GetRowCount(TextBox box, out int rowCount)
+        {
+            if (int.TryParse(box.Text.Trim(), out rowCount) && rowCount > 0)
+                return true;
+            MessageBox.Show("每行显示数量不正确，请检查");
+            return false;
+        }
+
+        /// <summary>
         /// Writes the numbers into the box joined by split, with a line break after every rowCount
         /// numbers and no separator after the last.
         /// </summary>

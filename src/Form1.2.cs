@@ -537,10 +537,11 @@ namespace SuoShuiFunction
             // "空格" is the list entry meaning a single space. Any other entry is used as given.
             if (FSplit.Text.Trim() != "空格")
                 split = FSplit.Text.Trim();
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(FShowRowCount, out rowCount))
+                return;
             FReslutCount.Text = shuiResult.Count.ToString();
-            // A row count that is not a number makes int.Parse throw. This happens after the
-            // search, and after the result count has been shown.
-            ShowResult(shuiResult, FResultShow, int.Parse(FShowRowCount.Text.Trim()), split);
+            ShowResult(shuiResult, FResultShow, rowCount, split);
             return;
         }
 
@@ -555,6 +556,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(FResultShow.Text);
                 FResultShow.Select(0, FResultShow.Text.Length);
                 FResultShow.Focus();
+                FResultShow.Refresh();
                 Thread.Sleep(100);
                 FResultShow.Select(0, 0);
             }
@@ -585,6 +587,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(PreThree.Text);
                 PreThree.Select(0, PreThree.Text.Length);
                 PreThree.Focus();
+                PreThree.Refresh();
                 Thread.Sleep(100);
                 PreThree.Select(0, 0);
             }
@@ -597,7 +600,7 @@ namespace SuoShuiFunction
         {
             PreThree.Focus();
             IDataObject iData = Clipboard.GetDataObject();
-            PreThree.Text = (string)iData.GetData(DataFormats.Text);
+            PreThree.Text = (string)iData?.GetData(DataFormats.Text);
         }
 
         private void CopyPostThree_Click(object sender, EventArgs e)
@@ -607,6 +610,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(PostThree.Text);
                 PostThree.Select(0, PostThree.Text.Length);
                 PostThree.Focus();
+                PostThree.Refresh();
                 Thread.Sleep(100);
                 PostThree.Select(0, 0);
             }
@@ -616,7 +620,7 @@ namespace SuoShuiFunction
         {
             PostThree.Focus();
             IDataObject iData = Clipboard.GetDataObject();
-            PostThree.Text = (string)iData.GetData(DataFormats.Text);
+            PostThree.Text = (string)iData?.GetData(DataFormats.Text);
         }
 
         private void CopyD5Three_Click(object sender, EventArgs e)
@@ -626,6 +630,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(D3D5Result.Text);
                 D3D5Result.Select(0, D3D5Result.Text.Length);
                 D3D5Result.Focus();
+                D3D5Result.Refresh();
                 Thread.Sleep(100);
                 D3D5Result.Select(0, 0);
             }
@@ -635,12 +640,13 @@ namespace SuoShuiFunction
         {
             D3D5Result.Focus();
             IDataObject iData = Clipboard.GetDataObject();
-            D3D5Result.Text = (string)iData.GetData(DataFormats.Text);
+            D3D5Result.Text = (string)iData?.GetData(DataFormats.Text);
         }
 
         /// <summary>
         /// Splits a number list on the first separator found, checking in the order comma,
-        /// semicolon, space. Empty pieces are dropped. The result is sorted as strings.
+        /// semicolon, space, and else on line breaks. Empty pieces and pieces shorter than count
+        /// characters are dropped. The result is sorted as strings.
         /// </summary>
         int SplitToNumbers(String text, int count, out List<String> result)
         {
@@ -653,12 +659,13 @@ namespace SuoShuiFunction
             else if (text.Contains(" "))
                 array = text.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             else
-                return -1;
+                array = text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             if (array == null)
                 return 0;
             foreach (String v in array)
             {
-                result.Add(v);
+                if (v.Trim().Length >= count)
+                    result.Add(v);
             }
             result.Sort();
             return 0;
@@ -695,7 +702,7 @@ namespace SuoShuiFunction
                 for (int j = 0; j < post.Count; j++)
                 {
                     String post_val = post[j].Trim();
-                    // Both values need at least three characters, or indexing throws.
+                    // SplitToNumbers keeps only values of at least three characters.
                     if (pre_val[2] == post_val[0])
                     {
                         // The shared digit is kept once, so the result has five characters.
@@ -735,7 +742,7 @@ namespace SuoShuiFunction
             for (int i = 0; i < fiveList.Count; i++)
             {
                 String val = fiveList[i].Trim();
-                // Values shorter than three characters make Substring throw.
+                // SplitToNumbers keeps only values of at least five characters.
                 String val_split = val.Substring(0, 3);
                 // Duplicates are skipped, so the shown front and back counts can be lower than the
                 // input count.

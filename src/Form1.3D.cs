@@ -430,21 +430,22 @@ namespace SuoShuiFunction
             // "空格" stands for a space separator. Any other trimmed text is used literally.
             if (ThSplit.Text.Trim() != "空格")
                 split = ThSplit.Text.Trim();
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(ThShowRowCount, out rowCount))
+                return;
             // In straight mode the raw results are shown. Otherwise ZhiTransformToZu turns them
             // into group form first, and the count shows the converted total.
             if (ThZhiXuan.Checked)
             {
                 ThReslutCount.Text = Result.Count.ToString();
-                // ThShowRowCount must hold an integer, or Int32.Parse throws before anything is
-                // shown.
-                ShowResult(Result, ThResultShow, Int32.Parse(ThShowRowCount.Text.Trim()), split);
+                ShowResult(Result, ThResultShow, rowCount, split);
             }
             else
             {
                 List<string> zuResult;
                 SuoShui3D.ZhiTransformToZu(Result, out zuResult);
                 ThReslutCount.Text = zuResult.Count.ToString();
-                ShowResult(zuResult, ThResultShow, Int32.Parse(ThShowRowCount.Text.Trim()), split);
+                ShowResult(zuResult, ThResultShow, rowCount, split);
             }
         }
 
@@ -457,6 +458,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(ThResultShow.Text);
                 ThResultShow.Select(0, ThResultShow.Text.Length);
                 ThResultShow.Focus();
+                ThResultShow.Refresh();
                 Thread.Sleep(100);
                 ThResultShow.Select(0, 0);
             }
@@ -490,10 +492,13 @@ namespace SuoShuiFunction
             if (ThSplit.Text.Trim() != "空格")
                 split = ThSplit.Text.Trim();
 
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(ThShowRowCount, out rowCount))
+                return;
             List<string> zuResult;
             SuoShui3D.ZhiTransformToZu(Result, out zuResult);
             ThReslutCount.Text = zuResult.Count.ToString();
-            ShowResult(zuResult, ThResultShow, Int32.Parse(ThShowRowCount.Text.Trim()), split);
+            ShowResult(zuResult, ThResultShow, rowCount, split);
         }
 
         /// <summary>
@@ -523,8 +528,11 @@ namespace SuoShuiFunction
             if (ThSplit.Text.Trim() != "空格")
                 split = ThSplit.Text.Trim();
 
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(ThShowRowCount, out rowCount))
+                return;
             ThReslutCount.Text = Result.Count.ToString();
-            ShowResult(Result, ThResultShow, Int32.Parse(ThShowRowCount.Text.Trim()), split);
+            ShowResult(Result, ThResultShow, rowCount, split);
         }
     }
 }

@@ -101,9 +101,11 @@ namespace SuoShuiFunction
             if (Split5D.Text.Trim() != "空格")
                 split = Split5D.Text.Trim();
 
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(RowCount5D, out rowCount))
+                return;
             Count5D.Text = Result.Count.ToString();
-            // The row count box must hold an integer, or Int32.Parse throws.
-            ShowResult(Result, Result5D, Int32.Parse(RowCount5D.Text.Trim()), split);
+            ShowResult(Result, Result5D, rowCount, split);
         }
 
         private void FCopyResult_Click(object sender, EventArgs e)
@@ -115,6 +117,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(Result5D.Text);
                 Result5D.Select(0, Result5D.Text.Length);
                 Result5D.Focus();
+                Result5D.Refresh();
                 Thread.Sleep(100);
                 Result5D.Select(0, 0);
             }

@@ -442,9 +442,11 @@ namespace SuoShuiFunction
                 split = TSplit.Text.Trim();
             }
 
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(TShowRowCount, out rowCount))
+                return;
             TReslutCount.Text = result.Count.ToString();
-            // Row width comes from TShowRowCount; non-numeric text there makes int.Parse throw.
-            ShowResult(result, TResultShow, int.Parse(TShowRowCount.Text.Trim()), split);
+            ShowResult(result, TResultShow, rowCount, split);
         }
 
         private void TCopyResult_Click(object sender, EventArgs e)
@@ -454,6 +456,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(TResultShow.Text);
                 TResultShow.Select(0, TResultShow.Text.Length);
                 TResultShow.Focus();
+                TResultShow.Refresh();
                 System.Threading.Thread.Sleep(100);
                 TResultShow.Select(0, 0);
             }

@@ -39,6 +39,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(PreD2Text.Text);
                 PreD2Text.Select(0, PreD2Text.Text.Length);
                 PreD2Text.Focus();
+                PreD2Text.Refresh();
                 // This blocks the UI thread for 100 ms while the whole text is selected. The
                 // selection is then cleared.
                 Thread.Sleep(100);
@@ -53,6 +54,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(PostD2Text.Text);
                 PostD2Text.Select(0, PostD2Text.Text.Length);
                 PostD2Text.Focus();
+                PostD2Text.Refresh();
                 Thread.Sleep(100);
                 PostD2Text.Select(0, 0);
             }
@@ -65,6 +67,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(D3Result.Text);
                 D3Result.Select(0, D3Result.Text.Length);
                 D3Result.Focus();
+                D3Result.Refresh();
                 Thread.Sleep(100);
                 D3Result.Select(0, 0);
             }
@@ -73,24 +76,24 @@ namespace SuoShuiFunction
         private void PastePreTwo_Click(object sender, EventArgs e)
         {
             PreD2Text.Focus();
-            // The clipboard entry is read as plain text. If the clipboard holds no text, GetData
-            // returns null, and that null is what gets assigned.
+            // The clipboard entry is read as plain text. If the clipboard holds no text, or no data
+            // at all, null is what gets assigned.
             IDataObject objData = Clipboard.GetDataObject();
-            PreD2Text.Text = (string)objData.GetData(DataFormats.Text);
+            PreD2Text.Text = (string)objData?.GetData(DataFormats.Text);
         }
 
         private void PastePostD2_Click(object sender, EventArgs e)
         {
             PostD2Text.Focus();
             IDataObject objData = Clipboard.GetDataObject();
-            PostD2Text.Text = (string)objData.GetData(DataFormats.Text);
+            PostD2Text.Text = (string)objData?.GetData(DataFormats.Text);
         }
 
         private void PasteD3_Click(object sender, EventArgs e)
         {
             D3Result.Focus();
             IDataObject objData = Clipboard.GetDataObject();
-            D3Result.Text = (string)objData.GetData(DataFormats.Text);
+            D3Result.Text = (string)objData?.GetData(DataFormats.Text);
         }
 
         /// <summary>
@@ -114,9 +117,8 @@ namespace SuoShuiFunction
             }
             List<string> preD2 = new List<string>();
             List<string> postD2 = new List<string>();
-            // Both fields are split into two-character entries, and each entry is expected to hold
-            // at least two characters after trimming, because the loop below indexes d2Left[1] and
-            // d2Right[0] directly.
+            // Both fields are split into entries of at least two characters after trimming, as the
+            // loop below indexes d2Left[1] and d2Right[0] directly.
             SplitToNumbers(pre, 2, out preD2);
             SplitToNumbers(post, 2, out postD2);
             List<string> tempList = new List<string>();

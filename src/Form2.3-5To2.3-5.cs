@@ -86,6 +86,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(D235D2Text.Text);
                 D235D2Text.Select(0, D235D2Text.Text.Length);
                 D235D2Text.Focus();
+                D235D2Text.Refresh();
                 // The short pause keeps the full selection visible as a flash before it is
                 // collapsed; it blocks the UI thread for that time.
                 System.Threading.Thread.Sleep(100);
@@ -105,6 +106,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(D235D3Text.Text);
                 D235D3Text.Select(0, D235D3Text.Text.Length);
                 D235D3Text.Focus();
+                D235D3Text.Refresh();
                 System.Threading.Thread.Sleep(100);
                 D235D3Text.Select(0, 0);
             }
@@ -122,6 +124,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(D235D5Result.Text);
                 D235D5Result.Select(0, D235D5Result.Text.Length);
                 D235D5Result.Focus();
+                D235D5Result.Refresh();
                 System.Threading.Thread.Sleep(100);
                 D235D5Result.Select(0, 0);
             }
@@ -138,7 +141,7 @@ namespace SuoShuiFunction
             D235D2Text.Focus();
             IDataObject my_data = Clipboard.GetDataObject();
             // Whatever the clipboard holds replaces the box content entirely; nothing is appended.
-            D235D2Text.Text = (string)my_data.GetData(System.Windows.Forms.DataFormats.Text);
+            D235D2Text.Text = (string)my_data?.GetData(System.Windows.Forms.DataFormats.Text);
         }
 
         /// <summary>
@@ -150,7 +153,7 @@ namespace SuoShuiFunction
         {
             D235D3Text.Focus();
             IDataObject my_data = Clipboard.GetDataObject();
-            D235D3Text.Text = (string)my_data.GetData(System.Windows.Forms.DataFormats.Text);
+            D235D3Text.Text = (string)my_data?.GetData(System.Windows.Forms.DataFormats.Text);
         }
 
         /// <summary>
@@ -162,7 +165,7 @@ namespace SuoShuiFunction
         {
             D235D5Result.Focus();
             IDataObject my_data = Clipboard.GetDataObject();
-            D235D5Result.Text = (string)my_data.GetData(System.Windows.Forms.DataFormats.Text);
+            D235D5Result.Text = (string)my_data?.GetData(System.Windows.Forms.DataFormats.Text);
         }
 
         /// <summary>
@@ -267,8 +270,7 @@ namespace SuoShuiFunction
                 string d5 = list[i].Trim();
                 string d2 = "";
                 string d3 = "";
-                // Each item is assumed to be at least CutPosition characters long after trimming;
-                // a shorter item makes Substring throw.
+                // SplitToNumbers keeps only items of at least five characters, so both cuts fit.
                 d2 = d5.Substring(0, CutPosition);
                 d3 = d5.Substring(CutPosition);
                 // Groups are kept unique in first-seen order, so 40 numbers built from 4 and 10

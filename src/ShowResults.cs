@@ -54,12 +54,17 @@ namespace SuoShuiFunction
         }
 
         /// <summary>
-        /// Totals the cost and the hits over all entries. The box holds the payout per hit and must
-        /// parse as a double.
+        /// Totals the cost and the hits over all entries. The box holds the payout per hit; text
+        /// that is not a number is refused with a message.
         /// </summary>
         private void ComputeMoney_Click(object sender, EventArgs e)
         {
-            double balance = double.Parse(ToTalMoney.Text);
+            double balance;
+            if (!double.TryParse(ToTalMoney.Text, out balance))
+            {
+                MessageBox.Show("平台奖金不正确，请检查");
+                return;
+            }
             
             int money_plus = 0;
             int money_earn = 0;
@@ -147,6 +152,8 @@ namespace SuoShuiFunction
                 result += (" 偶合错" + ouHe12Cuo.ToString());
             if (jiHe12Cuo > 0)
                 result += (" 奇合错" + jiHe12Cuo.ToString());
+            if (xingTaiCuo > 0)
+                result += (" 形态错" + xingTaiCuo.ToString());
             if (liangMaHeCuo > 0)
                 result += (" 两码合错" + liangMaHeCuo.ToString());
             if (liangMaKuaCuo > 0)

@@ -182,9 +182,8 @@ namespace SuoShuiFunction
 
 
         /// <summary>
-        /// Lists the reasons a drawn number fails the digit-list form of the bet. The pairwise sums
-        /// here are not reduced mod 10, unlike the filter, so a sum like 15 is checked as 15. The
-        /// sum check also runs when the list is empty, so an empty list always reports a sum miss.
+        /// Lists the reasons a drawn number fails the digit-list form of the bet. As in the filter,
+        /// pairwise sums keep their last digit and an empty sum list is no condition.
         /// </summary>
         static void GetError(string num, LiangMaHeData data, List<int> sum, InCludeType type, List<int> baiWei, List<int> shiWei, List<int> geWei, out string error)
         {
@@ -193,16 +192,16 @@ namespace SuoShuiFunction
             int j = int.Parse(num[1].ToString());
             int k = int.Parse(num[2].ToString());
 
-            int iResult = i + j;
-            int jResult = i + k;
-            int kResult = j + k;
+            int iResult = (i + j) % 10;
+            int jResult = (i + k) % 10;
+            int kResult = (j + k) % 10;
             if (!CommonFunctions.IsDanmAllRight(data.OuHe, data.OuHeCount, iResult, jResult, kResult))
                 error += "偶合错  ";
             if (!CommonFunctions.IsDanmAllRight(data.JiHe, data.JiHeCount, iResult, jResult, kResult))
                 error += "奇合错  ";
 
             int SumResult = (i + j + k) % 10;
-            if (!sum.Contains(SumResult))
+            if (sum.Count > 0 && !sum.Contains(SumResult))
                 error += "合值错  ";
 
             List<string> xingTai = new List<string>();
@@ -323,11 +322,11 @@ namespace SuoShuiFunction
 
             //获取投注注数
             int count = 1;
-            // The bet count is one more than the number of separators, so doubled separators
-            // inflate it and an empty string still counts as 1.
+            // The bet count is one more than the number of separator runs, such as ", ", so an
+            // empty string still counts as 1.
             for (int i = 0; i < result.Length; i++)
             {
-                if(result[i] == ' ' || result[i] == ';' || result[i] == ',')
+                if((result[i] == ' ' || result[i] == ';' || result[i] == ',') && (i + 1 == result.Length || " ;,".IndexOf(result[i + 1]) < 0))
                     count ++;
             }
 
@@ -429,7 +428,7 @@ namespace SuoShuiFunction
             int count = 1;
             for (int i = 0; i < result.Length; i++)
             {
-                if (result[i] == ' ' || result[i] == ';' || result[i] == ',')
+                if ((result[i] == ' ' || result[i] == ';' || result[i] == ',') && (i + 1 == result.Length || " ;,".IndexOf(result[i + 1]) < 0))
                     count++;
             }
 

@@ -298,18 +298,32 @@ namespace SuoShuiFunction
                 MessageBox.Show(isNullString + " 未定义信息");
                 return;
             }
+            // The key is the three position patterns joined by single spaces in hundreds, tens,
+            // units order. For example "大 奇 质" is stored as that one line.
+            string ConditonString = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
+
+            // A pattern that is already listed is not added again, and the current picks are kept
+            // so they can be changed; they are cleared only after a successful add.
+            for (int i = 0; i < XingTypeList.Items.Count; i++)
+            {
+                if (XingTypeList.Items[i].ToString() == ConditonString)
+                {
+                    return;
+                }
+            }
+
             for (int k = 0; k < BaiWeiButtons.Count; k++)
             {
                 BaiWeiButtons[k].BackColor = Color.Honeydew;
                 // Reset colours for the position buttons. 质 and 合 start with a blue face in the
-                // designer, so they go back to blue and the others to black.
+                // designer, so they go back to blue, 全 and 清 to dark blue and the others to black.
                 if (BaiWeiButtons[k].Text == "质" || BaiWeiButtons[k].Text == "合")
                 {
                     BaiWeiButtons[k].ForeColor = Color.Blue;
                 }
                 else 
                 {
-                    BaiWeiButtons[k].ForeColor = Color.Black;
+                    BaiWeiButtons[k].ForeColor = BaiWeiButtons[k].Text == "全" || BaiWeiButtons[k].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
 
@@ -323,7 +337,7 @@ namespace SuoShuiFunction
                 }
                 else
                 {
-                    ShiWeiButtons[k].ForeColor = Color.Black;
+                    ShiWeiButtons[k].ForeColor = ShiWeiButtons[k].Text == "全" || ShiWeiButtons[k].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
 
@@ -336,21 +350,7 @@ namespace SuoShuiFunction
                 }
                 else
                 {
-                    GeWeiButtons[k].ForeColor = Color.Black;
-                }
-            }
-
-            // The key is the three position patterns joined by single spaces in hundreds, tens,
-            // units order. For example "大 奇 质" is stored as that one line.
-            string ConditonString = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
-
-            // A pattern that is already listed is not added again, and the current picks are kept
-            // so they can be changed; they are cleared only after a successful add.
-            for (int i = 0; i < XingTypeList.Items.Count; i++)
-            {
-                if (XingTypeList.Items[i].ToString() == ConditonString)
-                {
-                    return;
+                    GeWeiButtons[k].ForeColor = GeWeiButtons[k].Text == "全" || GeWeiButtons[k].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
 
@@ -380,10 +380,10 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(LiangMaResult.Text);
                 LiangMaResult.Select(0, LiangMaResult.Text.Length);
                 LiangMaResult.Focus();
+                LiangMaResult.Refresh();
 
-                // Select all then reset after a fixed 100 ms pause; the sleep blocks the UI
-                // thread, so the highlight may never actually paint before the selection is
-                // cleared.
+                // Select all, paint the highlight, then reset after a fixed 100 ms pause; the
+                // sleep blocks the UI thread meanwhile.
                 Thread.Sleep(100);
                 LiangMaResult.Select(0, 0);
             }
@@ -423,12 +423,13 @@ namespace SuoShuiFunction
                 separateString = LiangMaSplit.Text.Trim();
             }
 
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(LiangMaOneRowCount, out rowCount))
+                return;
             if (LiangMaZhi.Checked)
             {
                 LiangMaCount.Text = result.Count.ToString();
-                // int.Parse throws a FormatException if the per-row count box is empty or not a
-                // number; the designer default is 15.
-                CommonFunctions.ShowResult(result, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), separateString);
+                CommonFunctions.ShowResult(result, LiangMaResult, rowCount, separateString);
             }
             else
             {
@@ -437,7 +438,7 @@ namespace SuoShuiFunction
                 // because conversion can merge several straight picks into one group pick.
                 SuoShui3D.ZhiTransformToZu(result, out ZuResult);
                 LiangMaCount.Text = ZuResult.Count.ToString();
-                CommonFunctions.ShowResult(ZuResult, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), separateString);
+                CommonFunctions.ShowResult(ZuResult, LiangMaResult, rowCount, separateString);
             }
         }
 

@@ -290,6 +290,19 @@ namespace SuoShuiFunction
                 MessageBox.Show(str + " 未定义信息");
                 return;
             }
+            // The pattern is stored as three texts joined by single spaces, for example "大 奇 全".
+            // The list of these strings is passed to the filter as it is, so this format must stay
+            // the same on both sides.
+            string newType = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
+            for(int i=0;i<XingTypeList.Items.Count;i++)
+            {
+                if (XingTypeList.Items[i].ToString()==newType)
+                {
+                    // A duplicate pattern returns here, before the button colours are reset and
+                    // the three position strings are cleared, so the user's selection is kept.
+                    return;
+                }
+            }
             for (int i = 0; i < BaiWeiButtons.Count; i++)
             {
                 BaiWeiButtons[i].BackColor = Color.Honeydew;
@@ -299,7 +312,7 @@ namespace SuoShuiFunction
                 }
                 else
                 {
-                    BaiWeiButtons[i].ForeColor = Color.Black;
+                    BaiWeiButtons[i].ForeColor = BaiWeiButtons[i].Text == "全" || BaiWeiButtons[i].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
             for (int i = 0; i < ShiWeiButtons.Count;i++)
@@ -311,7 +324,7 @@ namespace SuoShuiFunction
                 }
                 else
                 {
-                    ShiWeiButtons[i].ForeColor = Color.Black;
+                    ShiWeiButtons[i].ForeColor = ShiWeiButtons[i].Text == "全" || ShiWeiButtons[i].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
             for (int i = 0; i < GeWeiButtons.Count;i++)
@@ -323,21 +336,7 @@ namespace SuoShuiFunction
                 }
                 else
                 {
-                    GeWeiButtons[i].ForeColor = Color.Black;
-                }
-            }
-            // The pattern is stored as three texts joined by single spaces, for example "大 奇 全".
-            // The list of these strings is passed to the filter as it is, so this format must stay
-            // the same on both sides.
-            string newType = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
-            for(int i=0;i<XingTypeList.Items.Count;i++)
-            {
-                if (XingTypeList.Items[i].ToString()==newType)
-                {
-                    // A duplicate pattern returns here, before the three position strings are
-                    // cleared. The user's selection is therefore kept, although the button colours
-                    // have already been reset above.
-                    return;
+                    GeWeiButtons[i].ForeColor = GeWeiButtons[i].Text == "全" || GeWeiButtons[i].Text == "清" ? Color.DarkBlue : Color.Black;
                 }
             }
             XingTypeList.Items.Add(newType);
@@ -367,6 +366,7 @@ namespace SuoShuiFunction
                 Clipboard.SetDataObject(LiangMaResult.Text);//复制结果到剪切版
                 LiangMaResult.Select(0, LiangMaResult.Text.Length);
                 LiangMaResult.Focus();//使文本框获得焦点。
+                LiangMaResult.Refresh();
                 System.Threading.Thread.Sleep(100);
                 LiangMaResult.Select(0, 0);
             }
@@ -414,11 +414,13 @@ namespace SuoShuiFunction
             {
                 split = LiangMaSplit.Text.Trim();
             }
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(LiangMaOneRowCount, out rowCount))
+                return;
             if (LiangMaZhi.Checked)
             {
                 LiangMaCount.Text = liangMaHeResult.Count.ToString();
-                // A non-numeric row count makes int.Parse throw here.
-                ShowResult(liangMaHeResult, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), split);
+                ShowResult(liangMaHeResult, LiangMaResult, rowCount, split);
             }
             else
             {
@@ -427,7 +429,7 @@ namespace SuoShuiFunction
                 // shown is the size of the converted list.
                 SuoShui3D.ZhiTransformToZu(liangMaHeResult, out zuList);
                 LiangMaCount.Text = zuList.Count.ToString();
-                ShowResult(zuList, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), split);
+                ShowResult(zuList, LiangMaResult, rowCount, split);
             }
         }
 
@@ -595,17 +597,20 @@ namespace SuoShuiFunction
             {
                 split = LiangMaSplit.Text.Trim();
             }
+            int rowCount;
+            if (!CommonFunctions.GetRowCount(LiangMaOneRowCount, out rowCount))
+                return;
             if (LiangMaZhi.Checked)
             {
                 LiangMaCount.Text = liangMaHeResult.Count.ToString();
-                ShowResult(liangMaHeResult, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), split);
+                ShowResult(liangMaHeResult, LiangMaResult, rowCount, split);
             }
             else
             {
                 List<string> zuList = new List<string>();
                 SuoShui3D.ZhiTransformToZu(liangMaHeResult, out zuList);
                 LiangMaCount.Text = zuList.Count.ToString();
-                ShowResult(zuList, LiangMaResult, int.Parse(LiangMaOneRowCount.Text.Trim()), split);
+                ShowResult(zuList, LiangMaResult, rowCount, split);
             }
         }
 

@@ -97,6 +97,13 @@ namespace SuoShuiFunction.Tests
             using (Form1 form = Ui.Open<Form1>())
             {
                 Ui.ShowTab(form, "tabPage5");
+                // One value a line, and a group too short to join, which is left out.
+                Ui.SetText(form, "PreThree", "123\n12");
+                Ui.SetText(form, "PostThree", "345");
+                Ui.Click(form, "D3ToD5");
+                Assert.Equal("12345", Ui.Text(form, "D3D5Result"));
+                Assert.Equal("1", Ui.Text(form, "PreCount"));
+
                 Ui.SetText(form, "PreThree", "123 124");
                 Ui.SetText(form, "PostThree", "345 456 234");
                 Ui.Click(form, "D3ToD5");

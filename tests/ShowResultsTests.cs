@@ -28,6 +28,10 @@ namespace SuoShuiFunction.Tests
                 Ui.SetText(form, "ToTalMoney", "10");
                 Ui.Click(form, "ComputeMoney");
                 Assert.StartsWith("3中1, 亏损28 ", Ui.Text(form, "ResultMoney"));
+
+                Ui.SetText(form, "ToTalMoney", "");
+                Assert.True(Ui.ShowsMessage(form, "ComputeMoney"));
+                Assert.StartsWith("3中1, 亏损28 ", Ui.Text(form, "ResultMoney"));
             }
         }
     }

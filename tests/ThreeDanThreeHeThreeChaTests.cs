@@ -33,6 +33,11 @@ namespace SuoShuiFunction.Tests
                 Assert.Equal("1", Ui.Text(form, "LiangMaCount"));
                 Assert.Equal("111", Ui.Text(form, "LiangMaResult"));
 
+                Ui.SetText(form, "LiangMaOneRowCount", "");
+                Assert.True(Ui.ShowsMessage(form, "SuoShuiBtn"));
+                Assert.Equal("111", Ui.Text(form, "LiangMaResult"));
+                Ui.SetText(form, "LiangMaOneRowCount", "15");
+
                 Ui.Get<CheckBox>(form, "DanChong").Checked = false;
                 Ui.Click(form, "SuoShuiBtn");
                 Assert.Equal("0", Ui.Text(form, "LiangMaCount"));

@@ -36,6 +36,9 @@ namespace SuoShuiFunction.Tests
                 Ui.Get<RadioButton>(form, "LiangMaZu").PerformClick();
                 Assert.Equal("8", Ui.Text(form, "LiangMaCount"));
                 Assert.Equal("119 199 228 288 337 377 446 466", Ui.Text(form, "LiangMaResult"));
+                Ui.SetText(form, "LiangMaOneRowCount", "0");
+                Assert.True(Ui.ShowsMessage(form, "SuoShuiBtn"));
+                Ui.SetText(form, "LiangMaOneRowCount", "15");
 
                 // Without 计重胆 a repeated sum counts once, so no number has 0 twice.
                 Ui.Get<CheckBox>(form, "OneNumOneCount").Checked = false;

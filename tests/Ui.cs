@@ -76,30 +76,59 @@ namespace SuoShuiFunction.Tests
         }
 
         /// <summary>
-        /// Presses 查看历史 and returns the lines of the ShowResults dialog it opens, then closes it.
+        /// Runs the action and hands the modal window that it opens to look, then closes that
+        /// window. Returns whether one opened.
         /// </summary>
-        public static string[] ShowHistory(Form form)
+        public static bool Dialog(Action action, Action<Form> look)
         {
-            string[] lines = null;
+            bool opened = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open is ShowResults)
+                    if (open.Modal)
                     {
                         timer.Stop();
-                        ListBox list = Get<ListBox>(open, "ShowHistory");
-                        lines = new string[list.Items.Count];
-                        list.Items.CopyTo(lines, 0);
+                        opened = true;
+                        look(open);
                         open.Close();
                         return;
                     }
                 }
             };
             timer.Start();
-            Click(form, "ShowHistory");
-            timer.Dispose();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return opened;
+        }
+
+        /// <summary>
+        /// Presses the buttons and tells whether a message box came up; it is closed.
+        /// </summary>
+        public static bool ShowsMessage(object form, params string[] buttons)
+        {
+            return Dialog(() => Click(form, buttons), open => { });
+        }
+
+        /// <summary>
+        /// Presses 查看历史 and returns the lines of the ShowResults dialog it opens, then closes it.
+        /// </summary>
+        public static string[] ShowHistory(Form form)
+        {
+            string[] lines = null;
+            Dialog(() => Click(form, "ShowHistory"), open =>
+            {
+                ListBox list = Get<ListBox>(open, "ShowHistory");
+                lines = new string[list.Items.Count];
+                list.Items.CopyTo(lines, 0);
+            });
             return lines;
         }
     }
