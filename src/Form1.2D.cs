@@ -445,7 +445,7 @@ namespace SuoShuiFunction
             int rowCount;
             if (!CommonFunctions.GetRowCount(TShowRowCount, out rowCount))
                 return;
-            TReslutCount.Text = result.Count.ToString();
+            TResultCount.Text = result.Count.ToString();
             ShowResult(result, TResultShow, rowCount, split);
         }
 

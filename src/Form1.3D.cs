@@ -437,14 +437,14 @@ namespace SuoShuiFunction
             // into group form first, and the count shows the converted total.
             if (ThZhiXuan.Checked)
             {
-                ThReslutCount.Text = Result.Count.ToString();
+                ThResultCount.Text = Result.Count.ToString();
                 ShowResult(Result, ThResultShow, rowCount, split);
             }
             else
             {
                 List<string> zuResult;
                 SuoShui3D.ZhiTransformToZu(Result, out zuResult);
-                ThReslutCount.Text = zuResult.Count.ToString();
+                ThResultCount.Text = zuResult.Count.ToString();
                 ShowResult(zuResult, ThResultShow, rowCount, split);
             }
         }
@@ -497,7 +497,7 @@ namespace SuoShuiFunction
                 return;
             List<string> zuResult;
             SuoShui3D.ZhiTransformToZu(Result, out zuResult);
-            ThReslutCount.Text = zuResult.Count.ToString();
+            ThResultCount.Text = zuResult.Count.ToString();
             ShowResult(zuResult, ThResultShow, rowCount, split);
         }
 
@@ -531,7 +531,7 @@ namespace SuoShuiFunction
             int rowCount;
             if (!CommonFunctions.GetRowCount(ThShowRowCount, out rowCount))
                 return;
-            ThReslutCount.Text = Result.Count.ToString();
+            ThResultCount.Text = Result.Count.ToString();
             ShowResult(Result, ThResultShow, rowCount, split);
         }
     }

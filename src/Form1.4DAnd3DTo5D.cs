@@ -540,7 +540,7 @@ namespace SuoShuiFunction
             int rowCount;
             if (!CommonFunctions.GetRowCount(FShowRowCount, out rowCount))
                 return;
-            FReslutCount.Text = shuiResult.Count.ToString();
+            FResultCount.Text = shuiResult.Count.ToString();
             ShowResult(shuiResult, FResultShow, rowCount, split);
             return;
         }
@@ -549,7 +549,7 @@ namespace SuoShuiFunction
         /// After copying, the text is selected and focused for 100 ms, then deselected. Sleep
         /// blocks the UI thread for that time.
         /// </summary>
-        private void FoCopyResult_Click(object sender, EventArgs e)
+        private void FCopyResult_Click(object sender, EventArgs e)
         {
             if (FResultShow.Text.Trim() != "")
             {

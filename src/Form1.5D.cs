@@ -34,12 +34,12 @@ namespace SuoShuiFunction
             ShowByText(Text, fiveList);
 
             List<Button> countList = new List<Button>();
-            countList.Add(button7);
-            countList.Add(button8);
-            countList.Add(button9);
-            countList.Add(button10);
-            countList.Add(button11);
-            countList.Add(button12);
+            countList.Add(AttachCount1);
+            countList.Add(AttachCount2);
+            countList.Add(AttachCount3);
+            countList.Add(AttachCount4);
+            countList.Add(AttachCount5);
+            countList.Add(AttachCount6);
             Text = "";
             for (int i = 0; i < attach.Count.Count; i++)
             {
@@ -108,7 +108,7 @@ namespace SuoShuiFunction
             ShowResult(Result, Result5D, rowCount, split);
         }
 
-        private void FCopyResult_Click(object sender, EventArgs e)
+        private void CopyResult5D_Click(object sender, EventArgs e)
         {
             if (Result5D.Text.Trim() != "")
             {
@@ -123,11 +123,11 @@ namespace SuoShuiFunction
             }
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void Zuxuan5D_CheckedChanged(object sender, EventArgs e)
         {
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void ZhiXuan5D_CheckedChanged(object sender, EventArgs e)
         {
         }
     }

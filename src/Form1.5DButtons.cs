@@ -161,46 +161,46 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void MainCount1_Click(object sender, EventArgs e)
         {
             // Main count buttons pass index 0..5 to AddCount on D5Data.MainDan.
             bool b = AddCount(0, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button1);
+            ChangeButtonColorAndSize(b, MainCount1);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void MainCount2_Click(object sender, EventArgs e)
         {
             bool b = AddCount(1, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button2);
+            ChangeButtonColorAndSize(b, MainCount2);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void MainCount3_Click(object sender, EventArgs e)
         {
             bool b = AddCount(2, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button3);
+            ChangeButtonColorAndSize(b, MainCount3);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void MainCount4_Click(object sender, EventArgs e)
         {
             bool b = AddCount(3, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button4);
+            ChangeButtonColorAndSize(b, MainCount4);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void MainCount5_Click(object sender, EventArgs e)
         {
             bool b = AddCount(4, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button5);
+            ChangeButtonColorAndSize(b, MainCount5);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void MainCount6_Click(object sender, EventArgs e)
         {
             bool b = AddCount(5, ref D5Data.MainDan);
-            ChangeButtonColorAndSize(b, button6);
+            ChangeButtonColorAndSize(b, MainCount6);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
         /// <summary>
@@ -208,46 +208,46 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button7_Click(object sender, EventArgs e)
+        private void AttachCount1_Click(object sender, EventArgs e)
         {
             // Attach count buttons pass index 0..5 to AddCount on CurrentAttach5.
             bool b = AddCount(0, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button7);
+            ChangeButtonColorAndSize(b, AttachCount1);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void AttachCount2_Click(object sender, EventArgs e)
         {
             bool b = AddCount(1, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button8);
+            ChangeButtonColorAndSize(b, AttachCount2);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void AttachCount3_Click(object sender, EventArgs e)
         {
             bool b = AddCount(2, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button9);
+            ChangeButtonColorAndSize(b, AttachCount3);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void AttachCount4_Click(object sender, EventArgs e)
         {
             bool b = AddCount(3, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button10);
+            ChangeButtonColorAndSize(b, AttachCount4);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private void AttachCount5_Click(object sender, EventArgs e)
         {
             bool b = AddCount(4, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button11);
+            ChangeButtonColorAndSize(b, AttachCount5);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        private void AttachCount6_Click(object sender, EventArgs e)
         {
             bool b = AddCount(5, ref CurrentAttach5);
-            ChangeButtonColorAndSize(b, button12);
+            ChangeButtonColorAndSize(b, AttachCount6);
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
         /// <summary>
@@ -255,12 +255,12 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void MainDanFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A combo filter fills the digit buttons by rule; SelectedIndex is assumed valid here,
             // since -1 would make the Items lookup throw.
-            int index = comboBox1.SelectedIndex;
-            string condition = comboBox1.Items[index].ToString();
+            int index = MainDanFilter.SelectedIndex;
+            string condition = MainDanFilter.Items[index].ToString();
             List<Button> btnList = new List<Button>()
             {
                 Main1,
@@ -284,10 +284,10 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void AttachDanFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index = comboBox2.SelectedIndex;
-            string condition = comboBox2.Items[index].ToString();
+            int index = AttachDanFilter.SelectedIndex;
+            string condition = AttachDanFilter.Items[index].ToString();
             List<Button> btnList = new List<Button>()
             {
                 Attach1,
@@ -326,12 +326,12 @@ namespace SuoShuiFunction
             // Passing "清" resets all ten attach digit buttons and rewrites CurrentAttach5.Dan.
             ShowFilterByCondition(btnListAttachD, "清", out CurrentAttach5.Dan);
 
-            ChangeButtonColorAndSize(false, button7);
-            ChangeButtonColorAndSize(false, button8);
-            ChangeButtonColorAndSize(false, button9);
-            ChangeButtonColorAndSize(false, button10);
-            ChangeButtonColorAndSize(false, button11);
-            ChangeButtonColorAndSize(false, button12);
+            ChangeButtonColorAndSize(false, AttachCount1);
+            ChangeButtonColorAndSize(false, AttachCount2);
+            ChangeButtonColorAndSize(false, AttachCount3);
+            ChangeButtonColorAndSize(false, AttachCount4);
+            ChangeButtonColorAndSize(false, AttachCount5);
+            ChangeButtonColorAndSize(false, AttachCount6);
 
             // The attach condition is replaced after the button reset so no count choice survives
             // into the next one.
@@ -340,7 +340,7 @@ namespace SuoShuiFunction
             ConditionShow.Text = D5Data.ToString() + CurrentAttach5.ToString();
         }
 
-        private void button13_Click(object sender, EventArgs e)
+        private void AddAttachList_Click(object sender, EventArgs e)
         {
             if (!CurrentAttach5.IsRight())
             {

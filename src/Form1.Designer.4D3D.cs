@@ -35,7 +35,7 @@ namespace SuoShuiFunction
             // splitContainer2.Panel2
             // 
             this.splitContainer2.Panel2.BackColor = System.Drawing.Color.ForestGreen;
-            this.splitContainer2.Panel2.Controls.Add(this.FoCopyResult);
+            this.splitContainer2.Panel2.Controls.Add(this.FCopyResult);
             this.splitContainer2.Panel2.Controls.Add(this.FResultShow); 
             this.splitContainer2.Panel2.Controls.Add(this.FOneForChong);
             this.splitContainer2.Panel2.Controls.Add(this.FZuxuan);
@@ -44,7 +44,7 @@ namespace SuoShuiFunction
             this.splitContainer2.Panel2.Controls.Add(this.FShowRowCount);
             this.splitContainer2.Panel2.Controls.Add(this.FSplit);
             this.splitContainer2.Panel2.Controls.Add(this.label15);
-            this.splitContainer2.Panel2.Controls.Add(this.FReslutCount); 
+            this.splitContainer2.Panel2.Controls.Add(this.FResultCount); 
             this.splitContainer2.Panel2.Controls.Add(this.label16);
             // 
             // splitContainer2
@@ -688,16 +688,16 @@ namespace SuoShuiFunction
             this.FAttach5.UseVisualStyleBackColor = false;
             this.FAttach5.Click += new System.EventHandler(this.FAttach5_Click);
             // 
-            // FoCopyResult
+            // FCopyResult
             // 
-            this.FoCopyResult.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.FoCopyResult.Location = new System.Drawing.Point(108, 4);
-            this.FoCopyResult.Name = "FoCopyResult";
-            this.FoCopyResult.Size = new System.Drawing.Size(75, 23);
-            this.FoCopyResult.TabIndex = 7;
-            this.FoCopyResult.Text = "复制";
-            this.FoCopyResult.UseVisualStyleBackColor = true;
-            this.FoCopyResult.Click += new System.EventHandler(this.FoCopyResult_Click);
+            this.FCopyResult.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.FCopyResult.Location = new System.Drawing.Point(108, 4);
+            this.FCopyResult.Name = "FCopyResult";
+            this.FCopyResult.Size = new System.Drawing.Size(75, 23);
+            this.FCopyResult.TabIndex = 7;
+            this.FCopyResult.Text = "复制";
+            this.FCopyResult.UseVisualStyleBackColor = true;
+            this.FCopyResult.Click += new System.EventHandler(this.FCopyResult_Click);
             // 
             // FResultShow
             // 
@@ -789,14 +789,14 @@ namespace SuoShuiFunction
             this.label15.TabIndex = 1;
             this.label15.Text = "每行显示数量";
             // 
-            // FReslutCount
+            // FResultCount
             // 
-            this.FReslutCount.BackColor = System.Drawing.SystemColors.Menu;
-            this.FReslutCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.FReslutCount.Location = new System.Drawing.Point(42, 4);
-            this.FReslutCount.Name = "FReslutCount";
-            this.FReslutCount.Size = new System.Drawing.Size(60, 21);
-            this.FReslutCount.TabIndex = 2;
+            this.FResultCount.BackColor = System.Drawing.SystemColors.Menu;
+            this.FResultCount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.FResultCount.Location = new System.Drawing.Point(42, 4);
+            this.FResultCount.Name = "FResultCount";
+            this.FResultCount.Size = new System.Drawing.Size(60, 21);
+            this.FResultCount.TabIndex = 2;
             // 
             // label16
             // 
@@ -886,7 +886,7 @@ namespace SuoShuiFunction
             this.splitContainer3.Panel2.Controls.Add(this.ThShowRowCount);
             this.splitContainer3.Panel2.Controls.Add(this.ThSplit);
             this.splitContainer3.Panel2.Controls.Add(this.label23);
-            this.splitContainer3.Panel2.Controls.Add(this.ThReslutCount);
+            this.splitContainer3.Panel2.Controls.Add(this.ThResultCount);
             this.splitContainer3.Panel2.Controls.Add(this.label24);
             this.splitContainer3.Size = new System.Drawing.Size(682, 523);
             this.splitContainer3.SplitterDistance = 117;

@@ -35,28 +35,28 @@ namespace SuoShuiFunction
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.AttachDanFilter = new System.Windows.Forms.ComboBox();
+            this.MainDanFilter = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.button12 = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
-            this.button11 = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
-            this.button10 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button9 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
-            this.button7 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.AttachCount6 = new System.Windows.Forms.Button();
+            this.MainCount6 = new System.Windows.Forms.Button();
+            this.AttachCount5 = new System.Windows.Forms.Button();
+            this.MainCount5 = new System.Windows.Forms.Button();
+            this.AttachCount4 = new System.Windows.Forms.Button();
+            this.MainCount4 = new System.Windows.Forms.Button();
+            this.AttachCount3 = new System.Windows.Forms.Button();
+            this.MainCount3 = new System.Windows.Forms.Button();
+            this.AttachCount2 = new System.Windows.Forms.Button();
+            this.AttachCount1 = new System.Windows.Forms.Button();
+            this.MainCount2 = new System.Windows.Forms.Button();
+            this.MainCount1 = new System.Windows.Forms.Button();
             this.ConditionShow = new System.Windows.Forms.TextBox();
             this.Confirm5D = new System.Windows.Forms.Button();
-            this.button13 = new System.Windows.Forms.Button();
+            this.AddAttachList = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.ZhiXuan5D = new System.Windows.Forms.RadioButton();
+            this.Zuxuan5D = new System.Windows.Forms.RadioButton();
             this.RowCount5D = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.Count5D = new System.Windows.Forms.TextBox();
@@ -119,7 +119,7 @@ namespace SuoShuiFunction
             this.FShowRowCount = new System.Windows.Forms.TextBox();
             this.FSplit = new System.Windows.Forms.ComboBox();
             this.label15 = new System.Windows.Forms.Label();
-            this.FReslutCount = new System.Windows.Forms.TextBox();
+            this.FResultCount = new System.Windows.Forms.TextBox();
             this.label16 = new System.Windows.Forms.Label();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
@@ -174,7 +174,7 @@ namespace SuoShuiFunction
             this.ThShowRowCount = new System.Windows.Forms.TextBox();
             this.ThSplit = new System.Windows.Forms.ComboBox();
             this.label23 = new System.Windows.Forms.Label();
-            this.ThReslutCount = new System.Windows.Forms.TextBox();
+            this.ThResultCount = new System.Windows.Forms.TextBox();
             this.label24 = new System.Windows.Forms.Label();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.splitContainer4 = new System.Windows.Forms.SplitContainer();
@@ -223,13 +223,13 @@ namespace SuoShuiFunction
             this.TAttach5 = new System.Windows.Forms.Button();
             this.TResultShow = new System.Windows.Forms.RichTextBox();
             this.TOneForChong = new System.Windows.Forms.CheckBox();
-            this.radioButton7 = new System.Windows.Forms.RadioButton();
+            this.TZuxuan = new System.Windows.Forms.RadioButton();
             this.TZhiXuan = new System.Windows.Forms.RadioButton();
             this.label30 = new System.Windows.Forms.Label();
             this.TShowRowCount = new System.Windows.Forms.TextBox();
             this.TSplit = new System.Windows.Forms.ComboBox();
             this.label31 = new System.Windows.Forms.Label();
-            this.TReslutCount = new System.Windows.Forms.TextBox();
+            this.TResultCount = new System.Windows.Forms.TextBox();
             this.label32 = new System.Windows.Forms.Label();
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.tabPage6 = new System.Windows.Forms.TabPage();
@@ -251,8 +251,8 @@ namespace SuoShuiFunction
             this.CopyPostThree = new System.Windows.Forms.Button();
             this.PastePreThree = new System.Windows.Forms.Button();
             this.CopyPreThree = new System.Windows.Forms.Button();
+            this.CopyResult5D = new System.Windows.Forms.Button();
             this.FCopyResult = new System.Windows.Forms.Button();
-            this.FoCopyResult = new System.Windows.Forms.Button();
             this.ThCopyResult = new System.Windows.Forms.Button();
             this.TCopyResult = new System.Windows.Forms.Button();
             this.D5Count = new System.Windows.Forms.TextBox();
@@ -392,9 +392,9 @@ namespace SuoShuiFunction
             this.splitContainer1.Panel1.Controls.Add(this.AllAttachs);
             this.splitContainer1.Panel1.Controls.Add(this.ConditionShow);
             this.splitContainer1.Panel1.Controls.Add(this.Confirm5D);
-            this.splitContainer1.Panel1.Controls.Add(this.button13);
-            this.splitContainer1.Panel1.Controls.Add(this.comboBox2);
-            this.splitContainer1.Panel1.Controls.Add(this.comboBox1);
+            this.splitContainer1.Panel1.Controls.Add(this.AddAttachList);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachDanFilter);
+            this.splitContainer1.Panel1.Controls.Add(this.MainDanFilter);
             this.splitContainer1.Panel1.Controls.Add(this.Main2);
             this.splitContainer1.Panel1.Controls.Add(this.Attach10);
             this.splitContainer1.Panel1.Controls.Add(this.label1);
@@ -404,18 +404,18 @@ namespace SuoShuiFunction
             this.splitContainer1.Panel1.Controls.Add(this.label4);
             this.splitContainer1.Panel1.Controls.Add(this.label5);
             this.splitContainer1.Panel1.Controls.Add(this.Attach9);
-            this.splitContainer1.Panel1.Controls.Add(this.button12);
-            this.splitContainer1.Panel1.Controls.Add(this.button6);
-            this.splitContainer1.Panel1.Controls.Add(this.button11);
-            this.splitContainer1.Panel1.Controls.Add(this.button5);
-            this.splitContainer1.Panel1.Controls.Add(this.button10);
-            this.splitContainer1.Panel1.Controls.Add(this.button4);
-            this.splitContainer1.Panel1.Controls.Add(this.button9);
-            this.splitContainer1.Panel1.Controls.Add(this.button3);
-            this.splitContainer1.Panel1.Controls.Add(this.button8);
-            this.splitContainer1.Panel1.Controls.Add(this.button7);
-            this.splitContainer1.Panel1.Controls.Add(this.button2);
-            this.splitContainer1.Panel1.Controls.Add(this.button1);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount6);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount6);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount5);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount5);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount4);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount4);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount3);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount3);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount2);
+            this.splitContainer1.Panel1.Controls.Add(this.AttachCount1);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount2);
+            this.splitContainer1.Panel1.Controls.Add(this.MainCount1);
             this.splitContainer1.Panel1.Controls.Add(this.Main1);
             this.splitContainer1.Panel1.Controls.Add(this.Main9);
             this.splitContainer1.Panel1.Controls.Add(this.Attach1);
@@ -437,11 +437,11 @@ namespace SuoShuiFunction
             // splitContainer1.Panel2
             // 
             this.splitContainer1.Panel2.BackColor = System.Drawing.Color.ForestGreen;
-            this.splitContainer1.Panel2.Controls.Add(this.FCopyResult);
+            this.splitContainer1.Panel2.Controls.Add(this.CopyResult5D);
             this.splitContainer1.Panel2.Controls.Add(this.Result5D);
             this.splitContainer1.Panel2.Controls.Add(this.OnlyOneCountForChong);
-            this.splitContainer1.Panel2.Controls.Add(this.radioButton1);
-            this.splitContainer1.Panel2.Controls.Add(this.radioButton2);
+            this.splitContainer1.Panel2.Controls.Add(this.Zuxuan5D);
+            this.splitContainer1.Panel2.Controls.Add(this.ZhiXuan5D);
             this.splitContainer1.Panel2.Controls.Add(this.label6);
             this.splitContainer1.Panel2.Controls.Add(this.RowCount5D);
             this.splitContainer1.Panel2.Controls.Add(this.Split5D);
@@ -488,28 +488,28 @@ namespace SuoShuiFunction
             this.Confirm5D.UseVisualStyleBackColor = true;
             this.Confirm5D.Click += new System.EventHandler(this.Confirm5D_Click);
             // 
-            // button13
+            // AddAttachList
             // 
-            this.button13.BackColor = System.Drawing.Color.ForestGreen;
-            this.button13.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.button13.Font = new System.Drawing.Font("宋体", 9F);
-            this.button13.ForeColor = System.Drawing.Color.Cornsilk;
-            this.button13.Location = new System.Drawing.Point(603, 54);
-            this.button13.Name = "button13";
-            this.button13.Size = new System.Drawing.Size(72, 24);
-            this.button13.TabIndex = 3;
-            this.button13.Text = "增加配胆";
-            this.button13.UseVisualStyleBackColor = false;
-            this.button13.Click += new System.EventHandler(this.button13_Click);
+            this.AddAttachList.BackColor = System.Drawing.Color.ForestGreen;
+            this.AddAttachList.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.AddAttachList.Font = new System.Drawing.Font("宋体", 9F);
+            this.AddAttachList.ForeColor = System.Drawing.Color.Cornsilk;
+            this.AddAttachList.Location = new System.Drawing.Point(603, 54);
+            this.AddAttachList.Name = "AddAttachList";
+            this.AddAttachList.Size = new System.Drawing.Size(72, 24);
+            this.AddAttachList.TabIndex = 3;
+            this.AddAttachList.Text = "增加配胆";
+            this.AddAttachList.UseVisualStyleBackColor = false;
+            this.AddAttachList.Click += new System.EventHandler(this.AddAttachList_Click);
             // 
-            // comboBox2
+            // AttachDanFilter
             // 
-            this.comboBox2.BackColor = System.Drawing.Color.ForestGreen;
-            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.ItemHeight = 12;
-            this.comboBox2.Items.AddRange(new object[] {
+            this.AttachDanFilter.BackColor = System.Drawing.Color.ForestGreen;
+            this.AttachDanFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.AttachDanFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachDanFilter.FormattingEnabled = true;
+            this.AttachDanFilter.ItemHeight = 12;
+            this.AttachDanFilter.Items.AddRange(new object[] {
             "清",
             "全",
             "0路",
@@ -528,19 +528,19 @@ namespace SuoShuiFunction
             "阳",
             "曲",
             "直"});
-            this.comboBox2.Location = new System.Drawing.Point(357, 42);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(49, 20);
-            this.comboBox2.TabIndex = 2;
-            this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+            this.AttachDanFilter.Location = new System.Drawing.Point(357, 42);
+            this.AttachDanFilter.Name = "AttachDanFilter";
+            this.AttachDanFilter.Size = new System.Drawing.Size(49, 20);
+            this.AttachDanFilter.TabIndex = 2;
+            this.AttachDanFilter.SelectedIndexChanged += new System.EventHandler(this.AttachDanFilter_SelectedIndexChanged);
             // 
-            // comboBox1
+            // MainDanFilter
             // 
-            this.comboBox1.BackColor = System.Drawing.Color.ForestGreen;
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.MainDanFilter.BackColor = System.Drawing.Color.ForestGreen;
+            this.MainDanFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.MainDanFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainDanFilter.FormattingEnabled = true;
+            this.MainDanFilter.Items.AddRange(new object[] {
             "清",
             "全",
             "0路",
@@ -559,11 +559,11 @@ namespace SuoShuiFunction
             "阳",
             "曲",
             "直"});
-            this.comboBox1.Location = new System.Drawing.Point(357, 8);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(49, 20);
-            this.comboBox1.TabIndex = 2;
-            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.MainDanFilter.Location = new System.Drawing.Point(357, 8);
+            this.MainDanFilter.Name = "MainDanFilter";
+            this.MainDanFilter.Size = new System.Drawing.Size(49, 20);
+            this.MainDanFilter.TabIndex = 2;
+            this.MainDanFilter.SelectedIndexChanged += new System.EventHandler(this.MainDanFilter_SelectedIndexChanged);
             // 
             // Main2
             // 
@@ -681,173 +681,173 @@ namespace SuoShuiFunction
             this.Attach9.UseVisualStyleBackColor = false;
             this.Attach9.Click += new System.EventHandler(this.Attach9_Click);
             // 
-            // button12
+            // AttachCount6
             // 
-            this.button12.BackColor = System.Drawing.Color.Honeydew;
-            this.button12.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button12.ForeColor = System.Drawing.Color.Black;
-            this.button12.Location = new System.Drawing.Point(576, 40);
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(22, 23);
-            this.button12.TabIndex = 1;
-            this.button12.Text = "5";
-            this.button12.UseVisualStyleBackColor = false;
-            this.button12.Click += new System.EventHandler(this.button12_Click);
+            this.AttachCount6.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount6.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount6.Location = new System.Drawing.Point(576, 40);
+            this.AttachCount6.Name = "AttachCount6";
+            this.AttachCount6.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount6.TabIndex = 1;
+            this.AttachCount6.Text = "5";
+            this.AttachCount6.UseVisualStyleBackColor = false;
+            this.AttachCount6.Click += new System.EventHandler(this.AttachCount6_Click);
             // 
-            // button6
+            // MainCount6
             // 
-            this.button6.BackColor = System.Drawing.Color.Honeydew;
-            this.button6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button6.ForeColor = System.Drawing.Color.Black;
-            this.button6.Location = new System.Drawing.Point(576, 6);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(22, 23);
-            this.button6.TabIndex = 1;
-            this.button6.Text = "5";
-            this.button6.UseVisualStyleBackColor = false;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.MainCount6.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount6.ForeColor = System.Drawing.Color.Black;
+            this.MainCount6.Location = new System.Drawing.Point(576, 6);
+            this.MainCount6.Name = "MainCount6";
+            this.MainCount6.Size = new System.Drawing.Size(22, 23);
+            this.MainCount6.TabIndex = 1;
+            this.MainCount6.Text = "5";
+            this.MainCount6.UseVisualStyleBackColor = false;
+            this.MainCount6.Click += new System.EventHandler(this.MainCount6_Click);
             // 
-            // button11
+            // AttachCount5
             // 
-            this.button11.BackColor = System.Drawing.Color.Honeydew;
-            this.button11.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button11.ForeColor = System.Drawing.Color.Black;
-            this.button11.Location = new System.Drawing.Point(551, 40);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(22, 23);
-            this.button11.TabIndex = 1;
-            this.button11.Text = "4";
-            this.button11.UseVisualStyleBackColor = false;
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.AttachCount5.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount5.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount5.Location = new System.Drawing.Point(551, 40);
+            this.AttachCount5.Name = "AttachCount5";
+            this.AttachCount5.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount5.TabIndex = 1;
+            this.AttachCount5.Text = "4";
+            this.AttachCount5.UseVisualStyleBackColor = false;
+            this.AttachCount5.Click += new System.EventHandler(this.AttachCount5_Click);
             // 
-            // button5
+            // MainCount5
             // 
-            this.button5.BackColor = System.Drawing.Color.Honeydew;
-            this.button5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button5.ForeColor = System.Drawing.Color.Black;
-            this.button5.Location = new System.Drawing.Point(551, 6);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(22, 23);
-            this.button5.TabIndex = 1;
-            this.button5.Text = "4";
-            this.button5.UseVisualStyleBackColor = false;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.MainCount5.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount5.ForeColor = System.Drawing.Color.Black;
+            this.MainCount5.Location = new System.Drawing.Point(551, 6);
+            this.MainCount5.Name = "MainCount5";
+            this.MainCount5.Size = new System.Drawing.Size(22, 23);
+            this.MainCount5.TabIndex = 1;
+            this.MainCount5.Text = "4";
+            this.MainCount5.UseVisualStyleBackColor = false;
+            this.MainCount5.Click += new System.EventHandler(this.MainCount5_Click);
             // 
-            // button10
+            // AttachCount4
             // 
-            this.button10.BackColor = System.Drawing.Color.Honeydew;
-            this.button10.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button10.ForeColor = System.Drawing.Color.Black;
-            this.button10.Location = new System.Drawing.Point(526, 40);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(22, 23);
-            this.button10.TabIndex = 1;
-            this.button10.Text = "3";
-            this.button10.UseVisualStyleBackColor = false;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.AttachCount4.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount4.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount4.Location = new System.Drawing.Point(526, 40);
+            this.AttachCount4.Name = "AttachCount4";
+            this.AttachCount4.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount4.TabIndex = 1;
+            this.AttachCount4.Text = "3";
+            this.AttachCount4.UseVisualStyleBackColor = false;
+            this.AttachCount4.Click += new System.EventHandler(this.AttachCount4_Click);
             // 
-            // button4
+            // MainCount4
             // 
-            this.button4.BackColor = System.Drawing.Color.Honeydew;
-            this.button4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button4.ForeColor = System.Drawing.Color.Black;
-            this.button4.Location = new System.Drawing.Point(526, 6);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(22, 23);
-            this.button4.TabIndex = 1;
-            this.button4.Text = "3";
-            this.button4.UseVisualStyleBackColor = false;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.MainCount4.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount4.ForeColor = System.Drawing.Color.Black;
+            this.MainCount4.Location = new System.Drawing.Point(526, 6);
+            this.MainCount4.Name = "MainCount4";
+            this.MainCount4.Size = new System.Drawing.Size(22, 23);
+            this.MainCount4.TabIndex = 1;
+            this.MainCount4.Text = "3";
+            this.MainCount4.UseVisualStyleBackColor = false;
+            this.MainCount4.Click += new System.EventHandler(this.MainCount4_Click);
             // 
-            // button9
+            // AttachCount3
             // 
-            this.button9.BackColor = System.Drawing.Color.Honeydew;
-            this.button9.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button9.ForeColor = System.Drawing.Color.Black;
-            this.button9.Location = new System.Drawing.Point(501, 40);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(22, 23);
-            this.button9.TabIndex = 1;
-            this.button9.Text = "2";
-            this.button9.UseVisualStyleBackColor = false;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
+            this.AttachCount3.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount3.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount3.Location = new System.Drawing.Point(501, 40);
+            this.AttachCount3.Name = "AttachCount3";
+            this.AttachCount3.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount3.TabIndex = 1;
+            this.AttachCount3.Text = "2";
+            this.AttachCount3.UseVisualStyleBackColor = false;
+            this.AttachCount3.Click += new System.EventHandler(this.AttachCount3_Click);
             // 
-            // button3
+            // MainCount3
             // 
-            this.button3.BackColor = System.Drawing.Color.Honeydew;
-            this.button3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.ForeColor = System.Drawing.Color.Black;
-            this.button3.Location = new System.Drawing.Point(501, 6);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(22, 23);
-            this.button3.TabIndex = 1;
-            this.button3.Text = "2";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.MainCount3.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount3.ForeColor = System.Drawing.Color.Black;
+            this.MainCount3.Location = new System.Drawing.Point(501, 6);
+            this.MainCount3.Name = "MainCount3";
+            this.MainCount3.Size = new System.Drawing.Size(22, 23);
+            this.MainCount3.TabIndex = 1;
+            this.MainCount3.Text = "2";
+            this.MainCount3.UseVisualStyleBackColor = false;
+            this.MainCount3.Click += new System.EventHandler(this.MainCount3_Click);
             // 
-            // button8
+            // AttachCount2
             // 
-            this.button8.BackColor = System.Drawing.Color.Honeydew;
-            this.button8.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button8.ForeColor = System.Drawing.Color.Black;
-            this.button8.Location = new System.Drawing.Point(476, 40);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(22, 23);
-            this.button8.TabIndex = 1;
-            this.button8.Text = "1";
-            this.button8.UseVisualStyleBackColor = false;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.AttachCount2.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount2.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount2.Location = new System.Drawing.Point(476, 40);
+            this.AttachCount2.Name = "AttachCount2";
+            this.AttachCount2.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount2.TabIndex = 1;
+            this.AttachCount2.Text = "1";
+            this.AttachCount2.UseVisualStyleBackColor = false;
+            this.AttachCount2.Click += new System.EventHandler(this.AttachCount2_Click);
             // 
-            // button7
+            // AttachCount1
             // 
-            this.button7.BackColor = System.Drawing.Color.Honeydew;
-            this.button7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button7.ForeColor = System.Drawing.Color.Black;
-            this.button7.Location = new System.Drawing.Point(451, 40);
-            this.button7.Name = "button7";
-            this.button7.Size = new System.Drawing.Size(22, 23);
-            this.button7.TabIndex = 1;
-            this.button7.Text = "0";
-            this.button7.UseVisualStyleBackColor = false;
-            this.button7.Click += new System.EventHandler(this.button7_Click);
+            this.AttachCount1.BackColor = System.Drawing.Color.Honeydew;
+            this.AttachCount1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AttachCount1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AttachCount1.ForeColor = System.Drawing.Color.Black;
+            this.AttachCount1.Location = new System.Drawing.Point(451, 40);
+            this.AttachCount1.Name = "AttachCount1";
+            this.AttachCount1.Size = new System.Drawing.Size(22, 23);
+            this.AttachCount1.TabIndex = 1;
+            this.AttachCount1.Text = "0";
+            this.AttachCount1.UseVisualStyleBackColor = false;
+            this.AttachCount1.Click += new System.EventHandler(this.AttachCount1_Click);
             // 
-            // button2
+            // MainCount2
             // 
-            this.button2.BackColor = System.Drawing.Color.Honeydew;
-            this.button2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.ForeColor = System.Drawing.Color.Black;
-            this.button2.Location = new System.Drawing.Point(476, 6);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(22, 23);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "1";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.MainCount2.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount2.ForeColor = System.Drawing.Color.Black;
+            this.MainCount2.Location = new System.Drawing.Point(476, 6);
+            this.MainCount2.Name = "MainCount2";
+            this.MainCount2.Size = new System.Drawing.Size(22, 23);
+            this.MainCount2.TabIndex = 1;
+            this.MainCount2.Text = "1";
+            this.MainCount2.UseVisualStyleBackColor = false;
+            this.MainCount2.Click += new System.EventHandler(this.MainCount2_Click);
             // 
-            // button1
+            // MainCount1
             // 
-            this.button1.BackColor = System.Drawing.Color.Honeydew;
-            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.ForeColor = System.Drawing.Color.Black;
-            this.button1.Location = new System.Drawing.Point(451, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(22, 23);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "0";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.MainCount1.BackColor = System.Drawing.Color.Honeydew;
+            this.MainCount1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.MainCount1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.MainCount1.ForeColor = System.Drawing.Color.Black;
+            this.MainCount1.Location = new System.Drawing.Point(451, 6);
+            this.MainCount1.Name = "MainCount1";
+            this.MainCount1.Size = new System.Drawing.Size(22, 23);
+            this.MainCount1.TabIndex = 1;
+            this.MainCount1.Text = "0";
+            this.MainCount1.UseVisualStyleBackColor = false;
+            this.MainCount1.Click += new System.EventHandler(this.MainCount1_Click);
             // 
             // Main1
             // 
@@ -1089,16 +1089,16 @@ namespace SuoShuiFunction
             this.Attach5.UseVisualStyleBackColor = false;
             this.Attach5.Click += new System.EventHandler(this.Attach5_Click);
             // 
-            // FCopyResult
+            // CopyResult5D
             // 
-            this.FCopyResult.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.FCopyResult.Location = new System.Drawing.Point(108, 4);
-            this.FCopyResult.Name = "FCopyResult";
-            this.FCopyResult.Size = new System.Drawing.Size(75, 23);
-            this.FCopyResult.TabIndex = 7;
-            this.FCopyResult.Text = "复制";
-            this.FCopyResult.UseVisualStyleBackColor = true;
-            this.FCopyResult.Click += new System.EventHandler(this.FCopyResult_Click);
+            this.CopyResult5D.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.CopyResult5D.Location = new System.Drawing.Point(108, 4);
+            this.CopyResult5D.Name = "CopyResult5D";
+            this.CopyResult5D.Size = new System.Drawing.Size(75, 23);
+            this.CopyResult5D.TabIndex = 7;
+            this.CopyResult5D.Text = "复制";
+            this.CopyResult5D.UseVisualStyleBackColor = true;
+            this.CopyResult5D.Click += new System.EventHandler(this.CopyResult5D_Click);
             // 
             // Result5D
             // 
@@ -1121,30 +1121,30 @@ namespace SuoShuiFunction
             this.OnlyOneCountForChong.Text = "重胆算一个";
             this.OnlyOneCountForChong.UseVisualStyleBackColor = true;
             // 
-            // radioButton1
+            // Zuxuan5D
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Enabled = false;
-            this.radioButton1.Location = new System.Drawing.Point(244, 7);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(47, 16);
-            this.radioButton1.TabIndex = 3;
-            this.radioButton1.Text = "组选";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.Zuxuan5D.AutoSize = true;
+            this.Zuxuan5D.Enabled = false;
+            this.Zuxuan5D.Location = new System.Drawing.Point(244, 7);
+            this.Zuxuan5D.Name = "Zuxuan5D";
+            this.Zuxuan5D.Size = new System.Drawing.Size(47, 16);
+            this.Zuxuan5D.TabIndex = 3;
+            this.Zuxuan5D.Text = "组选";
+            this.Zuxuan5D.UseVisualStyleBackColor = true;
+            this.Zuxuan5D.CheckedChanged += new System.EventHandler(this.Zuxuan5D_CheckedChanged);
             // 
-            // radioButton2
+            // ZhiXuan5D
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Checked = true;
-            this.radioButton2.Location = new System.Drawing.Point(191, 7);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(47, 16);
-            this.radioButton2.TabIndex = 3;
-            this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "直选";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.ZhiXuan5D.AutoSize = true;
+            this.ZhiXuan5D.Checked = true;
+            this.ZhiXuan5D.Location = new System.Drawing.Point(191, 7);
+            this.ZhiXuan5D.Name = "ZhiXuan5D";
+            this.ZhiXuan5D.Size = new System.Drawing.Size(47, 16);
+            this.ZhiXuan5D.TabIndex = 3;
+            this.ZhiXuan5D.TabStop = true;
+            this.ZhiXuan5D.Text = "直选";
+            this.ZhiXuan5D.UseVisualStyleBackColor = true;
+            this.ZhiXuan5D.CheckedChanged += new System.EventHandler(this.ZhiXuan5D_CheckedChanged);
             // 
             // label6
             // 
@@ -1287,28 +1287,28 @@ namespace SuoShuiFunction
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.ComboBox comboBox2;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox AttachDanFilter;
+        private System.Windows.Forms.ComboBox MainDanFilter;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button button12;
-        private System.Windows.Forms.Button button6;
-        private System.Windows.Forms.Button button11;
-        private System.Windows.Forms.Button button5;
-        private System.Windows.Forms.Button button10;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button9;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button8;
-        private System.Windows.Forms.Button button7;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button AttachCount6;
+        private System.Windows.Forms.Button MainCount6;
+        private System.Windows.Forms.Button AttachCount5;
+        private System.Windows.Forms.Button MainCount5;
+        private System.Windows.Forms.Button AttachCount4;
+        private System.Windows.Forms.Button MainCount4;
+        private System.Windows.Forms.Button AttachCount3;
+        private System.Windows.Forms.Button MainCount3;
+        private System.Windows.Forms.Button AttachCount2;
+        private System.Windows.Forms.Button AttachCount1;
+        private System.Windows.Forms.Button MainCount2;
+        private System.Windows.Forms.Button MainCount1;
         private System.Windows.Forms.TextBox ConditionShow;
         private System.Windows.Forms.Button Confirm5D;
-        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.Button AddAttachList;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton ZhiXuan5D;
+        private System.Windows.Forms.RadioButton Zuxuan5D;
         private System.Windows.Forms.TextBox RowCount5D;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox Count5D;
@@ -1371,7 +1371,7 @@ namespace SuoShuiFunction
         private System.Windows.Forms.TextBox FShowRowCount;
         private System.Windows.Forms.ComboBox FSplit;
         private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.TextBox FReslutCount;
+        private System.Windows.Forms.TextBox FResultCount;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.SplitContainer splitContainer3;
@@ -1426,7 +1426,7 @@ namespace SuoShuiFunction
         private System.Windows.Forms.TextBox ThShowRowCount;
         private System.Windows.Forms.ComboBox ThSplit;
         private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.TextBox ThReslutCount;
+        private System.Windows.Forms.TextBox ThResultCount;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.TabPage tabPage4;
         private System.Windows.Forms.SplitContainer splitContainer4;
@@ -1475,13 +1475,13 @@ namespace SuoShuiFunction
         private System.Windows.Forms.Button TAttach5;
         private System.Windows.Forms.RichTextBox TResultShow;
         private System.Windows.Forms.CheckBox TOneForChong;
-        private System.Windows.Forms.RadioButton radioButton7;
+        private System.Windows.Forms.RadioButton TZuxuan;
         private System.Windows.Forms.RadioButton TZhiXuan;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.TextBox TShowRowCount;
         private System.Windows.Forms.ComboBox TSplit;
         private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.TextBox TReslutCount;
+        private System.Windows.Forms.TextBox TResultCount;
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.TabPage tabPage5;
         private System.Windows.Forms.TabPage tabPage6;
@@ -1503,8 +1503,8 @@ namespace SuoShuiFunction
         private System.Windows.Forms.Button CopyPostThree;
         private System.Windows.Forms.Button PastePreThree;
         private System.Windows.Forms.Button CopyPreThree;
+        private System.Windows.Forms.Button CopyResult5D;
         private System.Windows.Forms.Button FCopyResult;
-        private System.Windows.Forms.Button FoCopyResult;
         private System.Windows.Forms.Button ThCopyResult;
         private System.Windows.Forms.Button TCopyResult;
         private System.Windows.Forms.TextBox D5Count;

@@ -349,7 +349,7 @@ namespace SuoShuiFunction
         }
 
         /// <summary>
-        /// This uses the same two looks as SlectAllButtons and ClearButtons. Changing one style
+        /// This uses the same two looks as SelectAllButtons and ClearButtons. Changing one style
         /// means changing every copy, or the highlight states will stop matching.
         /// </summary>
         private void ChangeButtonColorAndSize(bool add,object obj)
@@ -369,10 +369,10 @@ namespace SuoShuiFunction
             }
         }
         
-        private void ChangeButtonColor(Button btn, Color bkClor, Color frColor)
+        private void ChangeButtonColor(Button btn, Color backColor, Color foreColor)
         {
-            btn.BackColor = bkClor;
-            btn.ForeColor = frColor;
+            btn.BackColor = backColor;
+            btn.ForeColor = foreColor;
         }
 
         private void ClearButtons(List<Button> buttons)
@@ -385,7 +385,7 @@ namespace SuoShuiFunction
             }
         }
 
-        private void SlectAllButtons(List<Button> buttons)
+        private void SelectAllButtons(List<Button> buttons)
         {
             for (int i = 0; i < buttons.Count; i++)
             {
@@ -468,7 +468,7 @@ namespace SuoShuiFunction
                     break;
                 case "全":
                     GetDansByString("0;1;2;3;4;5;6;7;8;9;", out dans);
-                    SlectAllButtons(buttons);
+                    SelectAllButtons(buttons);
                     break;
                 // The 0路, 1路 and 2路 groups hold the digits whose remainder modulo 3 is 0, 1 and 2.
                 case "0路":

@@ -15,19 +15,19 @@ namespace SuoShuiFunction.Tests
             using (Form1 form = Ui.Open<Form1>())
             {
                 // 主胆 1,2 hit 4 or 5 times; 配胆 3 exactly once: four digits of 1/2 and one 3.
-                Ui.Click(form, "Main2", "Main3", "button5", "button6", "Attach4", "button8", "button13");
+                Ui.Click(form, "Main2", "Main3", "MainCount5", "MainCount6", "Attach4", "AttachCount2", "AddAttachList");
                 Assert.Single(Ui.Get<ListBox>(form, "AllAttachs").Items);
                 Ui.Click(form, "Confirm5D");
                 Assert.Equal("80", Ui.Text(form, "Count5D"));
                 Assert.StartsWith("11113 11123 11131 11132 11213", Ui.Text(form, "Result5D"));
 
-                Ui.Click(form, "FCopyResult");
+                Ui.Click(form, "CopyResult5D");
                 Assert.Equal(Ui.Text(form, "Result5D"), Clipboard.GetText());
 
                 Ui.ClickItem(form, "AllAttachs", 0);
                 Assert.Empty(Ui.Get<ListBox>(form, "AllAttachs").Items);
                 Assert.Equal(Color.Coral, Ui.Get<Button>(form, "Attach4").BackColor);
-                Assert.Equal(Color.Coral, Ui.Get<Button>(form, "button8").BackColor);
+                Assert.Equal(Color.Coral, Ui.Get<Button>(form, "AttachCount2").BackColor);
                 Assert.EndsWith("配胆: 3 = 1", Ui.Text(form, "ConditionShow"));
             }
         }
@@ -41,7 +41,7 @@ namespace SuoShuiFunction.Tests
                 Ui.Choose(form, "FMainDanFilter", "大");
                 Ui.Click(form, "FMainCount5", "FAttach6", "FAttach7", "FAttachCount1", "AddFAttachList", "FConfirmSuoShui");
                 // Every digit 5-9 but none of 5 and 6: 7, 8 or 9 in all four places.
-                Assert.Equal("81", Ui.Text(form, "FReslutCount"));
+                Assert.Equal("81", Ui.Text(form, "FResultCount"));
                 Assert.StartsWith("7777 7778 7779 7787", Ui.Text(form, "FResultShow"));
             }
         }
@@ -53,15 +53,15 @@ namespace SuoShuiFunction.Tests
             {
                 Ui.ShowTab(form, "tabPage3");
                 Ui.Click(form, "ThMain2", "ThMainCount3", "ThConfirmSuoShui");
-                Assert.Equal("27", Ui.Text(form, "ThReslutCount"));
+                Assert.Equal("27", Ui.Text(form, "ThResultCount"));
                 Assert.StartsWith("011 101 110 112 113", Ui.Text(form, "ThResultShow"));
 
                 Ui.Get<RadioButton>(form, "ThZuxuan").PerformClick();
-                Assert.Equal("9", Ui.Text(form, "ThReslutCount"));
+                Assert.Equal("9", Ui.Text(form, "ThResultCount"));
                 Assert.Equal("011 112 113 114 115 116 117 118 119", Ui.Text(form, "ThResultShow"));
 
                 Ui.Get<RadioButton>(form, "ThZhiXuan").PerformClick();
-                Assert.Equal("27", Ui.Text(form, "ThReslutCount"));
+                Assert.Equal("27", Ui.Text(form, "ThResultCount"));
             }
         }
 
@@ -75,12 +75,12 @@ namespace SuoShuiFunction.Tests
                 Assert.Equal(Color.Coral, Ui.Get<Button>(form, "TMain2").BackColor);
                 Assert.Equal(Color.Honeydew, Ui.Get<Button>(form, "TMain1").BackColor);
                 Ui.Click(form, "TMainCount3", "TConfirmSuoShui");
-                Assert.Equal("25", Ui.Text(form, "TReslutCount"));
+                Assert.Equal("25", Ui.Text(form, "TResultCount"));
 
                 Ui.Click(form, "TAttach2", "TAttachCount1", "AddTAttachList");
                 Assert.Equal("配胆1", Ui.Get<ListBox>(form, "TAttachList").Items[0]);
                 Ui.Click(form, "TConfirmSuoShui");
-                Assert.Equal("16", Ui.Text(form, "TReslutCount"));
+                Assert.Equal("16", Ui.Text(form, "TResultCount"));
                 Assert.StartsWith("33 35 37 39 53", Ui.Text(form, "TResultShow"));
 
                 Ui.Get<ListBox>(form, "TAttachList").SelectedIndex = 0;
