@@ -17,7 +17,7 @@ namespace SuoShuiFunction
         {
             this.CloseDialog = new System.Windows.Forms.Button();
             this.ComputeMoney = new System.Windows.Forms.Button();
-            this.ToTalMoney = new System.Windows.Forms.TextBox();
+            this.TotalMoney = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.ResultMoney = new System.Windows.Forms.TextBox();
             this.ShowHistory = new System.Windows.Forms.ListBox();
@@ -45,13 +45,13 @@ namespace SuoShuiFunction
             this.ComputeMoney.UseVisualStyleBackColor = true;
             this.ComputeMoney.Click += new System.EventHandler(this.ComputeMoney_Click);
             // 
-            // ToTalMoney
+            // TotalMoney
             // 
-            this.ToTalMoney.Location = new System.Drawing.Point(168, 498);
-            this.ToTalMoney.Name = "ToTalMoney";
-            this.ToTalMoney.Size = new System.Drawing.Size(49, 23);
-            this.ToTalMoney.TabIndex = 2;
-            this.ToTalMoney.Text = "1930";
+            this.TotalMoney.Location = new System.Drawing.Point(168, 498);
+            this.TotalMoney.Name = "TotalMoney";
+            this.TotalMoney.Size = new System.Drawing.Size(49, 23);
+            this.TotalMoney.TabIndex = 2;
+            this.TotalMoney.Text = "1930";
             // 
             // label1
             // 
@@ -91,7 +91,7 @@ namespace SuoShuiFunction
             this.Controls.Add(this.ShowHistory);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.ResultMoney);
-            this.Controls.Add(this.ToTalMoney);
+            this.Controls.Add(this.TotalMoney);
             this.Controls.Add(this.ComputeMoney);
             this.Controls.Add(this.CloseDialog);
             this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -107,7 +107,7 @@ namespace SuoShuiFunction
 
         private System.Windows.Forms.Button CloseDialog;
         private System.Windows.Forms.Button ComputeMoney;
-        private System.Windows.Forms.TextBox ToTalMoney;
+        private System.Windows.Forms.TextBox TotalMoney;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox ResultMoney;
         private System.Windows.Forms.ListBox ShowHistory;

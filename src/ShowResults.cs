@@ -60,7 +60,7 @@ namespace SuoShuiFunction
         private void ComputeMoney_Click(object sender, EventArgs e)
         {
             double balance;
-            if (!double.TryParse(ToTalMoney.Text, out balance))
+            if (!double.TryParse(TotalMoney.Text, out balance))
             {
                 MessageBox.Show("平台奖金不正确，请检查");
                 return;

@@ -96,18 +96,18 @@ namespace SuoShuiFunction
                 if (xingTai[i] == ' ')
                     continue;
 
-                string anwser = "";
-                if (xingTai[i] == '大') anwser = "56789";
-                else if(xingTai[i] == '小') anwser = "01234";
-                else if(xingTai[i] == '奇') anwser = "13579";
-                else if(xingTai[i] == '偶') anwser = "02468";
-                else if(xingTai[i] == '质') anwser = "12357";
-                else if(xingTai[i] == '合') anwser = "04689";
-                else if (xingTai[i] == '全') anwser = "0123456789";
+                string answer = "";
+                if (xingTai[i] == '大') answer = "56789";
+                else if(xingTai[i] == '小') answer = "01234";
+                else if(xingTai[i] == '奇') answer = "13579";
+                else if(xingTai[i] == '偶') answer = "02468";
+                else if(xingTai[i] == '质') answer = "12357";
+                else if(xingTai[i] == '合') answer = "04689";
+                else if (xingTai[i] == '全') answer = "0123456789";
 
                 // Only the character at the current position is tested, so the Nth non-space
                 // letter checks the Nth digit.
-                if (!anwser.Contains(text[index]))
+                if (!answer.Contains(text[index]))
                     return false;
 
                 index ++;
@@ -135,7 +135,7 @@ namespace SuoShuiFunction
         /// <summary>
         /// Same scan as SuoShui, but with the IsDanmAllRightForChong rule check.
         /// </summary>
-        public static void SuoShuiFroChong(LiangMaHeData data, List<int> sum, InCludeType type, List<string> xingTai, out List<string> results)
+        public static void SuoShuiForChong(LiangMaHeData data, List<int> sum, InCludeType type, List<string> xingTai, out List<string> results)
         {
             results = new List<string>();
 

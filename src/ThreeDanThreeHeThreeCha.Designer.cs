@@ -120,14 +120,14 @@ namespace SuoShuiFunction {
             this.XingTypeList = new System.Windows.Forms.ListBox();
             this.Gewei6 = new System.Windows.Forms.Button();
             this.Shiwei6 = new System.Windows.Forms.Button();
-            this.button66 = new System.Windows.Forms.Button();
-            this.button65 = new System.Windows.Forms.Button();
+            this.HeClear = new System.Windows.Forms.Button();
+            this.HeAll = new System.Windows.Forms.Button();
             this.Gewei8 = new System.Windows.Forms.Button();
             this.Gewei7 = new System.Windows.Forms.Button();
             this.Shiwei8 = new System.Windows.Forms.Button();
-            this.button68 = new System.Windows.Forms.Button();
-            this.button55 = new System.Windows.Forms.Button();
-            this.button67 = new System.Windows.Forms.Button();
+            this.AddXingType = new System.Windows.Forms.Button();
+            this.ClearXingType = new System.Windows.Forms.Button();
+            this.DeleteXingType = new System.Windows.Forms.Button();
             this.Baiwei8 = new System.Windows.Forms.Button();
             this.Shiwei7 = new System.Windows.Forms.Button();
             this.Baiwei7 = new System.Windows.Forms.Button();
@@ -448,7 +448,7 @@ namespace SuoShuiFunction {
             this.DanKua3.TabIndex = 15;
             this.DanKua3.Text = "3";
             this.DanKua3.UseVisualStyleBackColor = false;
-            this.DanKua3.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua3.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanCha3
             // 
@@ -463,7 +463,7 @@ namespace SuoShuiFunction {
             this.DanCha3.TabIndex = 15;
             this.DanCha3.Text = "3";
             this.DanCha3.UseVisualStyleBackColor = false;
-            this.DanCha3.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha3.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanHe3
             // 
@@ -478,7 +478,7 @@ namespace SuoShuiFunction {
             this.DanHe3.TabIndex = 15;
             this.DanHe3.Text = "3";
             this.DanHe3.UseVisualStyleBackColor = false;
-            this.DanHe3.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe3.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // Dan1
             // 
@@ -493,7 +493,7 @@ namespace SuoShuiFunction {
             this.Dan1.TabIndex = 15;
             this.Dan1.Text = "1";
             this.Dan1.UseVisualStyleBackColor = false;
-            this.Dan1.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan1.Click += new System.EventHandler(this.Dan_Click);
             // 
             // label8
             // 
@@ -604,7 +604,7 @@ namespace SuoShuiFunction {
             this.DanKua8.TabIndex = 12;
             this.DanKua8.Text = "8";
             this.DanKua8.UseVisualStyleBackColor = false;
-            this.DanKua8.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua8.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanCha8
             // 
@@ -619,7 +619,7 @@ namespace SuoShuiFunction {
             this.DanCha8.TabIndex = 12;
             this.DanCha8.Text = "8";
             this.DanCha8.UseVisualStyleBackColor = false;
-            this.DanCha8.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha8.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanHe8
             // 
@@ -634,7 +634,7 @@ namespace SuoShuiFunction {
             this.DanHe8.TabIndex = 12;
             this.DanHe8.Text = "8";
             this.DanHe8.UseVisualStyleBackColor = false;
-            this.DanHe8.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe8.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // Dan9
             // 
@@ -649,7 +649,7 @@ namespace SuoShuiFunction {
             this.Dan9.TabIndex = 12;
             this.Dan9.Text = "9";
             this.Dan9.UseVisualStyleBackColor = false;
-            this.Dan9.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan9.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKuaCount5
             // 
@@ -664,7 +664,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount5.TabIndex = 13;
             this.DanKuaCount5.Text = "5";
             this.DanKuaCount5.UseVisualStyleBackColor = false;
-            this.DanKuaCount5.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount5.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount5
             // 
@@ -679,7 +679,7 @@ namespace SuoShuiFunction {
             this.DanChaCount5.TabIndex = 13;
             this.DanChaCount5.Text = "5";
             this.DanChaCount5.UseVisualStyleBackColor = false;
-            this.DanChaCount5.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount5.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount5
             // 
@@ -694,7 +694,7 @@ namespace SuoShuiFunction {
             this.DanHeCount5.TabIndex = 13;
             this.DanHeCount5.Text = "5";
             this.DanHeCount5.UseVisualStyleBackColor = false;
-            this.DanHeCount5.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount5.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount5
             // 
@@ -709,7 +709,7 @@ namespace SuoShuiFunction {
             this.DanCount5.TabIndex = 13;
             this.DanCount5.Text = "5";
             this.DanCount5.UseVisualStyleBackColor = false;
-            this.DanCount5.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount5.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKuaCount4
             // 
@@ -724,7 +724,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount4.TabIndex = 18;
             this.DanKuaCount4.Text = "4";
             this.DanKuaCount4.UseVisualStyleBackColor = false;
-            this.DanKuaCount4.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount4.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount4
             // 
@@ -739,7 +739,7 @@ namespace SuoShuiFunction {
             this.DanChaCount4.TabIndex = 18;
             this.DanChaCount4.Text = "4";
             this.DanChaCount4.UseVisualStyleBackColor = false;
-            this.DanChaCount4.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount4.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount4
             // 
@@ -754,7 +754,7 @@ namespace SuoShuiFunction {
             this.DanHeCount4.TabIndex = 18;
             this.DanHeCount4.Text = "4";
             this.DanHeCount4.UseVisualStyleBackColor = false;
-            this.DanHeCount4.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount4.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount4
             // 
@@ -769,7 +769,7 @@ namespace SuoShuiFunction {
             this.DanCount4.TabIndex = 18;
             this.DanCount4.Text = "4";
             this.DanCount4.UseVisualStyleBackColor = false;
-            this.DanCount4.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount4.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKuaCount3
             // 
@@ -783,7 +783,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount3.TabIndex = 19;
             this.DanKuaCount3.Text = "3";
             this.DanKuaCount3.UseVisualStyleBackColor = false;
-            this.DanKuaCount3.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount3.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount3
             // 
@@ -797,7 +797,7 @@ namespace SuoShuiFunction {
             this.DanChaCount3.TabIndex = 19;
             this.DanChaCount3.Text = "3";
             this.DanChaCount3.UseVisualStyleBackColor = false;
-            this.DanChaCount3.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount3.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount3
             // 
@@ -811,7 +811,7 @@ namespace SuoShuiFunction {
             this.DanHeCount3.TabIndex = 19;
             this.DanHeCount3.Text = "3";
             this.DanHeCount3.UseVisualStyleBackColor = false;
-            this.DanHeCount3.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount3.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount3
             // 
@@ -825,7 +825,7 @@ namespace SuoShuiFunction {
             this.DanCount3.TabIndex = 19;
             this.DanCount3.Text = "3";
             this.DanCount3.UseVisualStyleBackColor = false;
-            this.DanCount3.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount3.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKuaCount2
             // 
@@ -839,7 +839,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount2.TabIndex = 16;
             this.DanKuaCount2.Text = "2";
             this.DanKuaCount2.UseVisualStyleBackColor = false;
-            this.DanKuaCount2.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount2.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount2
             // 
@@ -853,7 +853,7 @@ namespace SuoShuiFunction {
             this.DanChaCount2.TabIndex = 16;
             this.DanChaCount2.Text = "2";
             this.DanChaCount2.UseVisualStyleBackColor = false;
-            this.DanChaCount2.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount2.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount2
             // 
@@ -867,7 +867,7 @@ namespace SuoShuiFunction {
             this.DanHeCount2.TabIndex = 16;
             this.DanHeCount2.Text = "2";
             this.DanHeCount2.UseVisualStyleBackColor = false;
-            this.DanHeCount2.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount2.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount2
             // 
@@ -881,7 +881,7 @@ namespace SuoShuiFunction {
             this.DanCount2.TabIndex = 16;
             this.DanCount2.Text = "2";
             this.DanCount2.UseVisualStyleBackColor = false;
-            this.DanCount2.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount2.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKuaCount1
             // 
@@ -895,7 +895,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount1.TabIndex = 14;
             this.DanKuaCount1.Text = "1";
             this.DanKuaCount1.UseVisualStyleBackColor = false;
-            this.DanKuaCount1.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount1.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount1
             // 
@@ -909,7 +909,7 @@ namespace SuoShuiFunction {
             this.DanChaCount1.TabIndex = 14;
             this.DanChaCount1.Text = "1";
             this.DanChaCount1.UseVisualStyleBackColor = false;
-            this.DanChaCount1.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount1.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount1
             // 
@@ -924,7 +924,7 @@ namespace SuoShuiFunction {
             this.DanHeCount1.TabIndex = 14;
             this.DanHeCount1.Text = "1";
             this.DanHeCount1.UseVisualStyleBackColor = false;
-            this.DanHeCount1.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount1.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount1
             // 
@@ -938,7 +938,7 @@ namespace SuoShuiFunction {
             this.DanCount1.TabIndex = 14;
             this.DanCount1.Text = "1";
             this.DanCount1.UseVisualStyleBackColor = false;
-            this.DanCount1.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount1.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKuaCount0
             // 
@@ -952,7 +952,7 @@ namespace SuoShuiFunction {
             this.DanKuaCount0.TabIndex = 7;
             this.DanKuaCount0.Text = "0";
             this.DanKuaCount0.UseVisualStyleBackColor = false;
-            this.DanKuaCount0.Click += new System.EventHandler(this.DanKuaCount5_Click);
+            this.DanKuaCount0.Click += new System.EventHandler(this.DanKuaCount_Click);
             // 
             // DanChaCount0
             // 
@@ -966,7 +966,7 @@ namespace SuoShuiFunction {
             this.DanChaCount0.TabIndex = 7;
             this.DanChaCount0.Text = "0";
             this.DanChaCount0.UseVisualStyleBackColor = false;
-            this.DanChaCount0.Click += new System.EventHandler(this.DanChaCount5_Click);
+            this.DanChaCount0.Click += new System.EventHandler(this.DanChaCount_Click);
             // 
             // DanHeCount0
             // 
@@ -980,7 +980,7 @@ namespace SuoShuiFunction {
             this.DanHeCount0.TabIndex = 7;
             this.DanHeCount0.Text = "0";
             this.DanHeCount0.UseVisualStyleBackColor = false;
-            this.DanHeCount0.Click += new System.EventHandler(this.DanHeCount5_Click);
+            this.DanHeCount0.Click += new System.EventHandler(this.DanHeCount_Click);
             // 
             // DanCount0
             // 
@@ -994,7 +994,7 @@ namespace SuoShuiFunction {
             this.DanCount0.TabIndex = 7;
             this.DanCount0.Text = "0";
             this.DanCount0.UseVisualStyleBackColor = false;
-            this.DanCount0.Click += new System.EventHandler(this.DanCount5_Click);
+            this.DanCount0.Click += new System.EventHandler(this.DanCount_Click);
             // 
             // DanKua1
             // 
@@ -1009,7 +1009,7 @@ namespace SuoShuiFunction {
             this.DanKua1.TabIndex = 6;
             this.DanKua1.Text = "1";
             this.DanKua1.UseVisualStyleBackColor = false;
-            this.DanKua1.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua1.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanCha1
             // 
@@ -1024,7 +1024,7 @@ namespace SuoShuiFunction {
             this.DanCha1.TabIndex = 6;
             this.DanCha1.Text = "1";
             this.DanCha1.UseVisualStyleBackColor = false;
-            this.DanCha1.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha1.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanHe1
             // 
@@ -1039,7 +1039,7 @@ namespace SuoShuiFunction {
             this.DanHe1.TabIndex = 6;
             this.DanHe1.Text = "1";
             this.DanHe1.UseVisualStyleBackColor = false;
-            this.DanHe1.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe1.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // Dan0
             // 
@@ -1054,7 +1054,7 @@ namespace SuoShuiFunction {
             this.Dan0.TabIndex = 6;
             this.Dan0.Text = "0";
             this.Dan0.UseVisualStyleBackColor = false;
-            this.Dan0.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan0.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKua6
             // 
@@ -1069,7 +1069,7 @@ namespace SuoShuiFunction {
             this.DanKua6.TabIndex = 4;
             this.DanKua6.Text = "6";
             this.DanKua6.UseVisualStyleBackColor = false;
-            this.DanKua6.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua6.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanCha6
             // 
@@ -1084,7 +1084,7 @@ namespace SuoShuiFunction {
             this.DanCha6.TabIndex = 4;
             this.DanCha6.Text = "6";
             this.DanCha6.UseVisualStyleBackColor = false;
-            this.DanCha6.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha6.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanHe6
             // 
@@ -1099,7 +1099,7 @@ namespace SuoShuiFunction {
             this.DanHe6.TabIndex = 4;
             this.DanHe6.Text = "6";
             this.DanHe6.UseVisualStyleBackColor = false;
-            this.DanHe6.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe6.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // Dan8
             // 
@@ -1114,7 +1114,7 @@ namespace SuoShuiFunction {
             this.Dan8.TabIndex = 4;
             this.Dan8.Text = "8";
             this.Dan8.UseVisualStyleBackColor = false;
-            this.Dan8.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan8.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKua5
             // 
@@ -1129,7 +1129,7 @@ namespace SuoShuiFunction {
             this.DanKua5.TabIndex = 5;
             this.DanKua5.Text = "5";
             this.DanKua5.UseVisualStyleBackColor = false;
-            this.DanKua5.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua5.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanKua4
             // 
@@ -1144,7 +1144,7 @@ namespace SuoShuiFunction {
             this.DanKua4.TabIndex = 10;
             this.DanKua4.Text = "4";
             this.DanKua4.UseVisualStyleBackColor = false;
-            this.DanKua4.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua4.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanCha5
             // 
@@ -1159,7 +1159,7 @@ namespace SuoShuiFunction {
             this.DanCha5.TabIndex = 5;
             this.DanCha5.Text = "5";
             this.DanCha5.UseVisualStyleBackColor = false;
-            this.DanCha5.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha5.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanCha4
             // 
@@ -1174,7 +1174,7 @@ namespace SuoShuiFunction {
             this.DanCha4.TabIndex = 10;
             this.DanCha4.Text = "4";
             this.DanCha4.UseVisualStyleBackColor = false;
-            this.DanCha4.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha4.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // DanHe5
             // 
@@ -1189,7 +1189,7 @@ namespace SuoShuiFunction {
             this.DanHe5.TabIndex = 5;
             this.DanHe5.Text = "5";
             this.DanHe5.UseVisualStyleBackColor = false;
-            this.DanHe5.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe5.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // DanKua2
             // 
@@ -1204,7 +1204,7 @@ namespace SuoShuiFunction {
             this.DanKua2.TabIndex = 11;
             this.DanKua2.Text = "2";
             this.DanKua2.UseVisualStyleBackColor = false;
-            this.DanKua2.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua2.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanHe4
             // 
@@ -1219,7 +1219,7 @@ namespace SuoShuiFunction {
             this.DanHe4.TabIndex = 10;
             this.DanHe4.Text = "4";
             this.DanHe4.UseVisualStyleBackColor = false;
-            this.DanHe4.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe4.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // DanCha2
             // 
@@ -1234,7 +1234,7 @@ namespace SuoShuiFunction {
             this.DanCha2.TabIndex = 11;
             this.DanCha2.Text = "2";
             this.DanCha2.UseVisualStyleBackColor = false;
-            this.DanCha2.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha2.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // Dan2
             // 
@@ -1249,7 +1249,7 @@ namespace SuoShuiFunction {
             this.Dan2.TabIndex = 5;
             this.Dan2.Text = "2";
             this.Dan2.UseVisualStyleBackColor = false;
-            this.Dan2.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan2.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKua7
             // 
@@ -1264,7 +1264,7 @@ namespace SuoShuiFunction {
             this.DanKua7.TabIndex = 8;
             this.DanKua7.Text = "7";
             this.DanKua7.UseVisualStyleBackColor = false;
-            this.DanKua7.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua7.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanHe2
             // 
@@ -1279,7 +1279,7 @@ namespace SuoShuiFunction {
             this.DanHe2.TabIndex = 11;
             this.DanHe2.Text = "2";
             this.DanHe2.UseVisualStyleBackColor = false;
-            this.DanHe2.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe2.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // DanCha7
             // 
@@ -1294,7 +1294,7 @@ namespace SuoShuiFunction {
             this.DanCha7.TabIndex = 8;
             this.DanCha7.Text = "7";
             this.DanCha7.UseVisualStyleBackColor = false;
-            this.DanCha7.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha7.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // Dan7
             // 
@@ -1309,7 +1309,7 @@ namespace SuoShuiFunction {
             this.Dan7.TabIndex = 10;
             this.Dan7.Text = "7";
             this.Dan7.UseVisualStyleBackColor = false;
-            this.Dan7.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan7.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKua0
             // 
@@ -1324,7 +1324,7 @@ namespace SuoShuiFunction {
             this.DanKua0.TabIndex = 9;
             this.DanKua0.Text = "0";
             this.DanKua0.UseVisualStyleBackColor = false;
-            this.DanKua0.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua0.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanHe7
             // 
@@ -1339,7 +1339,7 @@ namespace SuoShuiFunction {
             this.DanHe7.TabIndex = 8;
             this.DanHe7.Text = "7";
             this.DanHe7.UseVisualStyleBackColor = false;
-            this.DanHe7.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe7.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // DanCha0
             // 
@@ -1354,7 +1354,7 @@ namespace SuoShuiFunction {
             this.DanCha0.TabIndex = 9;
             this.DanCha0.Text = "0";
             this.DanCha0.UseVisualStyleBackColor = false;
-            this.DanCha0.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha0.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // Dan6
             // 
@@ -1369,7 +1369,7 @@ namespace SuoShuiFunction {
             this.Dan6.TabIndex = 11;
             this.Dan6.Text = "6";
             this.Dan6.UseVisualStyleBackColor = false;
-            this.Dan6.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan6.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanKua9
             // 
@@ -1384,7 +1384,7 @@ namespace SuoShuiFunction {
             this.DanKua9.TabIndex = 17;
             this.DanKua9.Text = "9";
             this.DanKua9.UseVisualStyleBackColor = false;
-            this.DanKua9.Click += new System.EventHandler(this.DanKua3_Click);
+            this.DanKua9.Click += new System.EventHandler(this.DanKua_Click);
             // 
             // DanHe0
             // 
@@ -1399,7 +1399,7 @@ namespace SuoShuiFunction {
             this.DanHe0.TabIndex = 9;
             this.DanHe0.Text = "0";
             this.DanHe0.UseVisualStyleBackColor = false;
-            this.DanHe0.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe0.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // DanCha9
             // 
@@ -1414,7 +1414,7 @@ namespace SuoShuiFunction {
             this.DanCha9.TabIndex = 17;
             this.DanCha9.Text = "9";
             this.DanCha9.UseVisualStyleBackColor = false;
-            this.DanCha9.Click += new System.EventHandler(this.DanCha3_Click);
+            this.DanCha9.Click += new System.EventHandler(this.DanCha_Click);
             // 
             // Dan3
             // 
@@ -1429,7 +1429,7 @@ namespace SuoShuiFunction {
             this.Dan3.TabIndex = 8;
             this.Dan3.Text = "3";
             this.Dan3.UseVisualStyleBackColor = false;
-            this.Dan3.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan3.Click += new System.EventHandler(this.Dan_Click);
             // 
             // DanHe9
             // 
@@ -1444,7 +1444,7 @@ namespace SuoShuiFunction {
             this.DanHe9.TabIndex = 17;
             this.DanHe9.Text = "9";
             this.DanHe9.UseVisualStyleBackColor = false;
-            this.DanHe9.Click += new System.EventHandler(this.DanHe3_Click);
+            this.DanHe9.Click += new System.EventHandler(this.DanHe_Click);
             // 
             // Dan5
             // 
@@ -1459,7 +1459,7 @@ namespace SuoShuiFunction {
             this.Dan5.TabIndex = 9;
             this.Dan5.Text = "5";
             this.Dan5.UseVisualStyleBackColor = false;
-            this.Dan5.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan5.Click += new System.EventHandler(this.Dan_Click);
             // 
             // Dan4
             // 
@@ -1474,7 +1474,7 @@ namespace SuoShuiFunction {
             this.Dan4.TabIndex = 17;
             this.Dan4.Text = "4";
             this.Dan4.UseVisualStyleBackColor = false;
-            this.Dan4.Click += new System.EventHandler(this.Dan1_Click);
+            this.Dan4.Click += new System.EventHandler(this.Dan_Click);
             // 
             // LiangMaCopy
             // 
@@ -1593,14 +1593,14 @@ namespace SuoShuiFunction {
             this.TypeGroup.Controls.Add(this.XingTypeList);
             this.TypeGroup.Controls.Add(this.Gewei6);
             this.TypeGroup.Controls.Add(this.Shiwei6);
-            this.TypeGroup.Controls.Add(this.button66);
-            this.TypeGroup.Controls.Add(this.button65);
+            this.TypeGroup.Controls.Add(this.HeClear);
+            this.TypeGroup.Controls.Add(this.HeAll);
             this.TypeGroup.Controls.Add(this.Gewei8);
             this.TypeGroup.Controls.Add(this.Gewei7);
             this.TypeGroup.Controls.Add(this.Shiwei8);
-            this.TypeGroup.Controls.Add(this.button68);
-            this.TypeGroup.Controls.Add(this.button55);
-            this.TypeGroup.Controls.Add(this.button67);
+            this.TypeGroup.Controls.Add(this.AddXingType);
+            this.TypeGroup.Controls.Add(this.ClearXingType);
+            this.TypeGroup.Controls.Add(this.DeleteXingType);
             this.TypeGroup.Controls.Add(this.Baiwei8);
             this.TypeGroup.Controls.Add(this.Shiwei7);
             this.TypeGroup.Controls.Add(this.Baiwei7);
@@ -1661,7 +1661,7 @@ namespace SuoShuiFunction {
             this.Gewei6.TabIndex = 46;
             this.Gewei6.Text = "偶";
             this.Gewei6.UseVisualStyleBackColor = true;
-            this.Gewei6.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei6.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei6
             // 
@@ -1672,31 +1672,31 @@ namespace SuoShuiFunction {
             this.Shiwei6.TabIndex = 46;
             this.Shiwei6.Text = "偶";
             this.Shiwei6.UseVisualStyleBackColor = true;
-            this.Shiwei6.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei6.Click += new System.EventHandler(this.Shiwei_Click);
             // 
-            // button66
+            // HeClear
             // 
-            this.button66.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button66.ForeColor = System.Drawing.Color.DarkBlue;
-            this.button66.Location = new System.Drawing.Point(316, 108);
-            this.button66.Name = "button66";
-            this.button66.Size = new System.Drawing.Size(28, 28);
-            this.button66.TabIndex = 46;
-            this.button66.Text = "清";
-            this.button66.UseVisualStyleBackColor = true;
-            this.button66.Click += new System.EventHandler(this.button66_Click);
+            this.HeClear.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.HeClear.ForeColor = System.Drawing.Color.DarkBlue;
+            this.HeClear.Location = new System.Drawing.Point(316, 108);
+            this.HeClear.Name = "HeClear";
+            this.HeClear.Size = new System.Drawing.Size(28, 28);
+            this.HeClear.TabIndex = 46;
+            this.HeClear.Text = "清";
+            this.HeClear.UseVisualStyleBackColor = true;
+            this.HeClear.Click += new System.EventHandler(this.HeClear_Click);
             // 
-            // button65
+            // HeAll
             // 
-            this.button65.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button65.ForeColor = System.Drawing.Color.DarkBlue;
-            this.button65.Location = new System.Drawing.Point(288, 108);
-            this.button65.Name = "button65";
-            this.button65.Size = new System.Drawing.Size(28, 28);
-            this.button65.TabIndex = 46;
-            this.button65.Text = "全";
-            this.button65.UseVisualStyleBackColor = true;
-            this.button65.Click += new System.EventHandler(this.button65_Click);
+            this.HeAll.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.HeAll.ForeColor = System.Drawing.Color.DarkBlue;
+            this.HeAll.Location = new System.Drawing.Point(288, 108);
+            this.HeAll.Name = "HeAll";
+            this.HeAll.Size = new System.Drawing.Size(28, 28);
+            this.HeAll.TabIndex = 46;
+            this.HeAll.Text = "全";
+            this.HeAll.UseVisualStyleBackColor = true;
+            this.HeAll.Click += new System.EventHandler(this.HeAll_Click);
             // 
             // Gewei8
             // 
@@ -1708,7 +1708,7 @@ namespace SuoShuiFunction {
             this.Gewei8.TabIndex = 46;
             this.Gewei8.Text = "清";
             this.Gewei8.UseVisualStyleBackColor = true;
-            this.Gewei8.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei8.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Gewei7
             // 
@@ -1720,7 +1720,7 @@ namespace SuoShuiFunction {
             this.Gewei7.TabIndex = 46;
             this.Gewei7.Text = "全";
             this.Gewei7.UseVisualStyleBackColor = true;
-            this.Gewei7.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei7.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei8
             // 
@@ -1732,43 +1732,43 @@ namespace SuoShuiFunction {
             this.Shiwei8.TabIndex = 46;
             this.Shiwei8.Text = "清";
             this.Shiwei8.UseVisualStyleBackColor = true;
-            this.Shiwei8.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei8.Click += new System.EventHandler(this.Shiwei_Click);
             // 
-            // button68
+            // AddXingType
             // 
-            this.button68.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button68.ForeColor = System.Drawing.Color.Crimson;
-            this.button68.Location = new System.Drawing.Point(276, 76);
-            this.button68.Name = "button68";
-            this.button68.Size = new System.Drawing.Size(68, 25);
-            this.button68.TabIndex = 46;
-            this.button68.Text = "增加条件";
-            this.button68.UseVisualStyleBackColor = true;
-            this.button68.Click += new System.EventHandler(this.button68_Click);
+            this.AddXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.AddXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.AddXingType.Location = new System.Drawing.Point(276, 76);
+            this.AddXingType.Name = "AddXingType";
+            this.AddXingType.Size = new System.Drawing.Size(68, 25);
+            this.AddXingType.TabIndex = 46;
+            this.AddXingType.Text = "增加条件";
+            this.AddXingType.UseVisualStyleBackColor = true;
+            this.AddXingType.Click += new System.EventHandler(this.AddXingType_Click);
             // 
-            // button55
+            // ClearXingType
             // 
-            this.button55.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button55.ForeColor = System.Drawing.Color.Crimson;
-            this.button55.Location = new System.Drawing.Point(276, 18);
-            this.button55.Name = "button55";
-            this.button55.Size = new System.Drawing.Size(68, 25);
-            this.button55.TabIndex = 46;
-            this.button55.Text = "清空条件";
-            this.button55.UseVisualStyleBackColor = true;
-            this.button55.Click += new System.EventHandler(this.button55_Click);
+            this.ClearXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ClearXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.ClearXingType.Location = new System.Drawing.Point(276, 18);
+            this.ClearXingType.Name = "ClearXingType";
+            this.ClearXingType.Size = new System.Drawing.Size(68, 25);
+            this.ClearXingType.TabIndex = 46;
+            this.ClearXingType.Text = "清空条件";
+            this.ClearXingType.UseVisualStyleBackColor = true;
+            this.ClearXingType.Click += new System.EventHandler(this.ClearXingType_Click);
             // 
-            // button67
+            // DeleteXingType
             // 
-            this.button67.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button67.ForeColor = System.Drawing.Color.Crimson;
-            this.button67.Location = new System.Drawing.Point(276, 47);
-            this.button67.Name = "button67";
-            this.button67.Size = new System.Drawing.Size(68, 25);
-            this.button67.TabIndex = 46;
-            this.button67.Text = "删除条件";
-            this.button67.UseVisualStyleBackColor = true;
-            this.button67.Click += new System.EventHandler(this.button67_Click);
+            this.DeleteXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.DeleteXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.DeleteXingType.Location = new System.Drawing.Point(276, 47);
+            this.DeleteXingType.Name = "DeleteXingType";
+            this.DeleteXingType.Size = new System.Drawing.Size(68, 25);
+            this.DeleteXingType.TabIndex = 46;
+            this.DeleteXingType.Text = "删除条件";
+            this.DeleteXingType.UseVisualStyleBackColor = true;
+            this.DeleteXingType.Click += new System.EventHandler(this.DeleteXingType_Click);
             // 
             // Baiwei8
             // 
@@ -1780,7 +1780,7 @@ namespace SuoShuiFunction {
             this.Baiwei8.TabIndex = 46;
             this.Baiwei8.Text = "清";
             this.Baiwei8.UseVisualStyleBackColor = true;
-            this.Baiwei8.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei8.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Shiwei7
             // 
@@ -1792,7 +1792,7 @@ namespace SuoShuiFunction {
             this.Shiwei7.TabIndex = 46;
             this.Shiwei7.Text = "全";
             this.Shiwei7.UseVisualStyleBackColor = true;
-            this.Shiwei7.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei7.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei7
             // 
@@ -1804,7 +1804,7 @@ namespace SuoShuiFunction {
             this.Baiwei7.TabIndex = 46;
             this.Baiwei7.Text = "全";
             this.Baiwei7.UseVisualStyleBackColor = true;
-            this.Baiwei7.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei7.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Baiwei6
             // 
@@ -1815,7 +1815,7 @@ namespace SuoShuiFunction {
             this.Baiwei6.TabIndex = 46;
             this.Baiwei6.Text = "偶";
             this.Baiwei6.UseVisualStyleBackColor = true;
-            this.Baiwei6.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei6.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei5
             // 
@@ -1826,7 +1826,7 @@ namespace SuoShuiFunction {
             this.Gewei5.TabIndex = 46;
             this.Gewei5.Text = "奇";
             this.Gewei5.UseVisualStyleBackColor = true;
-            this.Gewei5.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei5.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei5
             // 
@@ -1837,7 +1837,7 @@ namespace SuoShuiFunction {
             this.Shiwei5.TabIndex = 46;
             this.Shiwei5.Text = "奇";
             this.Shiwei5.UseVisualStyleBackColor = true;
-            this.Shiwei5.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei5.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei5
             // 
@@ -1848,7 +1848,7 @@ namespace SuoShuiFunction {
             this.Baiwei5.TabIndex = 46;
             this.Baiwei5.Text = "奇";
             this.Baiwei5.UseVisualStyleBackColor = true;
-            this.Baiwei5.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei5.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei4
             // 
@@ -1860,7 +1860,7 @@ namespace SuoShuiFunction {
             this.Gewei4.TabIndex = 46;
             this.Gewei4.Text = "合";
             this.Gewei4.UseVisualStyleBackColor = true;
-            this.Gewei4.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei4.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei4
             // 
@@ -1872,7 +1872,7 @@ namespace SuoShuiFunction {
             this.Shiwei4.TabIndex = 46;
             this.Shiwei4.Text = "合";
             this.Shiwei4.UseVisualStyleBackColor = true;
-            this.Shiwei4.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei4.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei4
             // 
@@ -1884,7 +1884,7 @@ namespace SuoShuiFunction {
             this.Baiwei4.TabIndex = 46;
             this.Baiwei4.Text = "合";
             this.Baiwei4.UseVisualStyleBackColor = true;
-            this.Baiwei4.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei4.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei3
             // 
@@ -1896,7 +1896,7 @@ namespace SuoShuiFunction {
             this.Gewei3.TabIndex = 46;
             this.Gewei3.Text = "质";
             this.Gewei3.UseVisualStyleBackColor = true;
-            this.Gewei3.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei3.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei3
             // 
@@ -1908,7 +1908,7 @@ namespace SuoShuiFunction {
             this.Shiwei3.TabIndex = 46;
             this.Shiwei3.Text = "质";
             this.Shiwei3.UseVisualStyleBackColor = true;
-            this.Shiwei3.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei3.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei3
             // 
@@ -1920,7 +1920,7 @@ namespace SuoShuiFunction {
             this.Baiwei3.TabIndex = 46;
             this.Baiwei3.Text = "质";
             this.Baiwei3.UseVisualStyleBackColor = true;
-            this.Baiwei3.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei3.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei2
             // 
@@ -1931,7 +1931,7 @@ namespace SuoShuiFunction {
             this.Gewei2.TabIndex = 46;
             this.Gewei2.Text = "小";
             this.Gewei2.UseVisualStyleBackColor = true;
-            this.Gewei2.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei2.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Gewei1
             // 
@@ -1942,7 +1942,7 @@ namespace SuoShuiFunction {
             this.Gewei1.TabIndex = 46;
             this.Gewei1.Text = "大";
             this.Gewei1.UseVisualStyleBackColor = true;
-            this.Gewei1.Click += new System.EventHandler(this.Gewei6_Click);
+            this.Gewei1.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei2
             // 
@@ -1953,7 +1953,7 @@ namespace SuoShuiFunction {
             this.Shiwei2.TabIndex = 46;
             this.Shiwei2.Text = "小";
             this.Shiwei2.UseVisualStyleBackColor = true;
-            this.Shiwei2.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei2.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Shiwei1
             // 
@@ -1964,7 +1964,7 @@ namespace SuoShuiFunction {
             this.Shiwei1.TabIndex = 46;
             this.Shiwei1.Text = "大";
             this.Shiwei1.UseVisualStyleBackColor = true;
-            this.Shiwei1.Click += new System.EventHandler(this.Shiwei6_Click);
+            this.Shiwei1.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei2
             // 
@@ -1975,7 +1975,7 @@ namespace SuoShuiFunction {
             this.Baiwei2.TabIndex = 46;
             this.Baiwei2.Text = "小";
             this.Baiwei2.UseVisualStyleBackColor = true;
-            this.Baiwei2.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei2.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Baiwei1
             // 
@@ -1986,7 +1986,7 @@ namespace SuoShuiFunction {
             this.Baiwei1.TabIndex = 46;
             this.Baiwei1.Text = "大";
             this.Baiwei1.UseVisualStyleBackColor = true;
-            this.Baiwei1.Click += new System.EventHandler(this.Baiwei5_Click);
+            this.Baiwei1.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // He7
             // 
@@ -2001,7 +2001,7 @@ namespace SuoShuiFunction {
             this.He7.TabIndex = 39;
             this.He7.Text = "7";
             this.He7.UseVisualStyleBackColor = false;
-            this.He7.Click += new System.EventHandler(this.He7_Click);
+            this.He7.Click += new System.EventHandler(this.He_Click);
             // 
             // IgnoreType
             // 
@@ -2028,7 +2028,7 @@ namespace SuoShuiFunction {
             this.He2.TabIndex = 39;
             this.He2.Text = "2";
             this.He2.UseVisualStyleBackColor = false;
-            this.He2.Click += new System.EventHandler(this.He7_Click);
+            this.He2.Click += new System.EventHandler(this.He_Click);
             // 
             // He6
             // 
@@ -2043,7 +2043,7 @@ namespace SuoShuiFunction {
             this.He6.TabIndex = 16;
             this.He6.Text = "6";
             this.He6.UseVisualStyleBackColor = false;
-            this.He6.Click += new System.EventHandler(this.He7_Click);
+            this.He6.Click += new System.EventHandler(this.He_Click);
             // 
             // label65
             // 
@@ -2109,7 +2109,7 @@ namespace SuoShuiFunction {
             this.He1.TabIndex = 16;
             this.He1.Text = "1";
             this.He1.UseVisualStyleBackColor = false;
-            this.He1.Click += new System.EventHandler(this.He7_Click);
+            this.He1.Click += new System.EventHandler(this.He_Click);
             // 
             // label62
             // 
@@ -2151,7 +2151,7 @@ namespace SuoShuiFunction {
             this.He5.TabIndex = 15;
             this.He5.Text = "5";
             this.He5.UseVisualStyleBackColor = false;
-            this.He5.Click += new System.EventHandler(this.He7_Click);
+            this.He5.Click += new System.EventHandler(this.He_Click);
             // 
             // He3
             // 
@@ -2166,7 +2166,7 @@ namespace SuoShuiFunction {
             this.He3.TabIndex = 37;
             this.He3.Text = "3";
             this.He3.UseVisualStyleBackColor = false;
-            this.He3.Click += new System.EventHandler(this.He7_Click);
+            this.He3.Click += new System.EventHandler(this.He_Click);
             // 
             // He0
             // 
@@ -2181,7 +2181,7 @@ namespace SuoShuiFunction {
             this.He0.TabIndex = 15;
             this.He0.Text = "0";
             this.He0.UseVisualStyleBackColor = false;
-            this.He0.Click += new System.EventHandler(this.He7_Click);
+            this.He0.Click += new System.EventHandler(this.He_Click);
             // 
             // He8
             // 
@@ -2196,7 +2196,7 @@ namespace SuoShuiFunction {
             this.He8.TabIndex = 37;
             this.He8.Text = "8";
             this.He8.UseVisualStyleBackColor = false;
-            this.He8.Click += new System.EventHandler(this.He7_Click);
+            this.He8.Click += new System.EventHandler(this.He_Click);
             // 
             // He9
             // 
@@ -2211,7 +2211,7 @@ namespace SuoShuiFunction {
             this.He9.TabIndex = 37;
             this.He9.Text = "9";
             this.He9.UseVisualStyleBackColor = false;
-            this.He9.Click += new System.EventHandler(this.He7_Click);
+            this.He9.Click += new System.EventHandler(this.He_Click);
             // 
             // He4
             // 
@@ -2226,7 +2226,7 @@ namespace SuoShuiFunction {
             this.He4.TabIndex = 37;
             this.He4.Text = "4";
             this.He4.UseVisualStyleBackColor = false;
-            this.He4.Click += new System.EventHandler(this.He7_Click);
+            this.He4.Click += new System.EventHandler(this.He_Click);
             // 
             // groupBox9
             // 
@@ -2470,14 +2470,14 @@ namespace SuoShuiFunction {
         private ListBox XingTypeList;
         private Button Gewei6;
         private Button Shiwei6;
-        private Button button66;
-        private Button button65;
+        private Button HeClear;
+        private Button HeAll;
         private Button Gewei8;
         private Button Gewei7;
         private Button Shiwei8;
-        private Button button68;
-        private Button button55;
-        private Button button67;
+        private Button AddXingType;
+        private Button ClearXingType;
+        private Button DeleteXingType;
         private Button Baiwei8;
         private Button Shiwei7;
         private Button Baiwei7;

@@ -165,7 +165,7 @@ namespace SuoShuiFunction
         /// Shared click handler for all ten banker digit buttons; each button's text gives the
         /// digit to toggle in DanMa.
         /// </summary>
-        private void Dan1_Click(object sender, EventArgs e)
+        private void Dan_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMa);
         }
@@ -178,12 +178,12 @@ namespace SuoShuiFunction
             CommonFunctions.ControlButtonColorGetTextByFilter(DanFilter.SelectedItem.ToString(), DanButtons, ref DanMa);
         }
 
-        private void DanCount5_Click(object sender, EventArgs e)
+        private void DanCount_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaCount);
         }
 
-        private void DanHe3_Click(object sender, EventArgs e)
+        private void DanHe_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaHe);
         }
@@ -193,12 +193,12 @@ namespace SuoShuiFunction
             CommonFunctions.ControlButtonColorGetTextByFilter(DanHeFilter.SelectedItem.ToString(), DanHeButtons, ref DanMaHe);
         }
 
-        private void DanHeCount5_Click(object sender, EventArgs e)
+        private void DanHeCount_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaHeCount);
         }
 
-        private void DanCha3_Click(object sender, EventArgs e)
+        private void DanCha_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaCha);
         }
@@ -208,12 +208,12 @@ namespace SuoShuiFunction
             CommonFunctions.ControlButtonColorGetTextByFilter(DanChaFilter.SelectedItem.ToString(), DanChaButtons, ref DanMaCha);
         }
 
-        private void DanChaCount5_Click(object sender, EventArgs e)
+        private void DanChaCount_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaChaCount);
         }
 
-        private void DanKua3_Click(object sender, EventArgs e)
+        private void DanKua_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaKua);
         }
@@ -223,7 +223,7 @@ namespace SuoShuiFunction
             CommonFunctions.ControlButtonColorGetTextByFilter(DanKuaFilter.SelectedItem.ToString(), DanKuaButtons, ref DanMaKua);
         }
 
-        private void DanKuaCount5_Click(object sender, EventArgs e)
+        private void DanKuaCount_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref DanMaKuaCount);
         }
@@ -232,27 +232,27 @@ namespace SuoShuiFunction
         /// The position pattern buttons, including 全 and 清, share one handler per position, which
         /// rebuilds that position's pattern string.
         /// </summary>
-        private void Baiwei5_Click(object sender, EventArgs e)
+        private void Baiwei_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetString((Button)sender, BaiWeiButtons, ref BaiWeiString);
         }
 
-        private void Shiwei6_Click(object sender, EventArgs e)
+        private void Shiwei_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetString((Button)sender, ShiWeiButtons, ref ShiWeiString);
         }
 
-        private void Gewei6_Click(object sender, EventArgs e)
+        private void Gewei_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetString((Button)sender, GeWeiButtons, ref GeWeiString);
         }
 
-        private void He7_Click(object sender, EventArgs e)
+        private void He_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlButtonColorGetText((Button)sender, ref HeZhi);
         }
 
-        private void button65_Click(object sender, EventArgs e)
+        private void HeAll_Click(object sender, EventArgs e)
         {
             HeZhi.Clear();
             for (int i = 0; i < 10; i++)
@@ -266,14 +266,14 @@ namespace SuoShuiFunction
             He0.ForeColor = He1.ForeColor = He2.ForeColor = He3.ForeColor = He4.ForeColor = He5.ForeColor = He6.ForeColor = He7.ForeColor = He8.ForeColor = He9.ForeColor = Color.Blue;
         }
 
-        private void button66_Click(object sender, EventArgs e)
+        private void HeClear_Click(object sender, EventArgs e)
         {
             HeZhi.Clear();
             He0.BackColor = He1.BackColor = He2.BackColor = He3.BackColor = He4.BackColor = He5.BackColor = He6.BackColor = He7.BackColor = He8.BackColor = He9.BackColor = Color.Honeydew;
             He0.ForeColor = He1.ForeColor = He2.ForeColor = He3.ForeColor = He4.ForeColor = He5.ForeColor = He6.ForeColor = He7.ForeColor = He8.ForeColor = He9.ForeColor = Color.Black;
         }
 
-        private void button68_Click(object sender, EventArgs e)
+        private void AddXingType_Click(object sender, EventArgs e)
         {
             string isNullString = "";
             // All three positions must have a pattern before a condition can be added; the message
@@ -300,13 +300,13 @@ namespace SuoShuiFunction
             }
             // The key is the three position patterns joined by single spaces in hundreds, tens,
             // units order. For example "大 奇 质" is stored as that one line.
-            string ConditonString = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
+            string ConditionString = BaiWeiString + " " + ShiWeiString + " " + GeWeiString;
 
             // A pattern that is already listed is not added again, and the current picks are kept
             // so they can be changed; they are cleared only after a successful add.
             for (int i = 0; i < XingTypeList.Items.Count; i++)
             {
-                if (XingTypeList.Items[i].ToString() == ConditonString)
+                if (XingTypeList.Items[i].ToString() == ConditionString)
                 {
                     return;
                 }
@@ -354,11 +354,11 @@ namespace SuoShuiFunction
                 }
             }
 
-            XingTypeList.Items.Add(ConditonString);
+            XingTypeList.Items.Add(ConditionString);
             BaiWeiString = ShiWeiString = GeWeiString = "";
         }
 
-        private void button67_Click(object sender, EventArgs e)
+        private void DeleteXingType_Click(object sender, EventArgs e)
         {
             if (XingTypeList.SelectedIndex != -1)
             {
@@ -366,7 +366,7 @@ namespace SuoShuiFunction
             }
         }
 
-        private void button55_Click(object sender, EventArgs e)
+        private void ClearXingType_Click(object sender, EventArgs e)
         {
             XingTypeList.Items.Clear();
         }

@@ -44,14 +44,14 @@ namespace SuoShuiFunction
             this.XingTypeList = new System.Windows.Forms.ListBox();
             this.Gewei6 = new System.Windows.Forms.Button();
             this.Shiwei6 = new System.Windows.Forms.Button();
-            this.button66 = new System.Windows.Forms.Button();
-            this.button65 = new System.Windows.Forms.Button();
+            this.HeClear = new System.Windows.Forms.Button();
+            this.HeAll = new System.Windows.Forms.Button();
             this.Gewei8 = new System.Windows.Forms.Button();
             this.Gewei7 = new System.Windows.Forms.Button();
             this.Shiwei8 = new System.Windows.Forms.Button();
-            this.button68 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button67 = new System.Windows.Forms.Button();
+            this.AddXingType = new System.Windows.Forms.Button();
+            this.ClearXingType = new System.Windows.Forms.Button();
+            this.DeleteXingType = new System.Windows.Forms.Button();
             this.Baiwei8 = new System.Windows.Forms.Button();
             this.Shiwei7 = new System.Windows.Forms.Button();
             this.Baiwei7 = new System.Windows.Forms.Button();
@@ -100,29 +100,29 @@ namespace SuoShuiFunction
             this.label58 = new System.Windows.Forms.Label();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.OneNumOneCount = new System.Windows.Forms.CheckBox();
-            this.button32 = new System.Windows.Forms.Button();
-            this.button46 = new System.Windows.Forms.Button();
-            this.button17 = new System.Windows.Forms.Button();
-            this.button44 = new System.Windows.Forms.Button();
+            this.LiangMaHe0 = new System.Windows.Forms.Button();
+            this.LiangMaHe4 = new System.Windows.Forms.Button();
+            this.LiangMaHe9 = new System.Windows.Forms.Button();
+            this.LiangMaHe3 = new System.Windows.Forms.Button();
             this.label51 = new System.Windows.Forms.Label();
-            this.button43 = new System.Windows.Forms.Button();
+            this.LiangMaHe5 = new System.Windows.Forms.Button();
             this.label52 = new System.Windows.Forms.Label();
-            this.button41 = new System.Windows.Forms.Button();
+            this.LiangMaHe6 = new System.Windows.Forms.Button();
             this.label54 = new System.Windows.Forms.Label();
-            this.button38 = new System.Windows.Forms.Button();
+            this.LiangMaHe1 = new System.Windows.Forms.Button();
             this.label56 = new System.Windows.Forms.Label();
-            this.button36 = new System.Windows.Forms.Button();
+            this.LiangMaHe2 = new System.Windows.Forms.Button();
             this.OuHeCount3 = new System.Windows.Forms.Button();
-            this.button35 = new System.Windows.Forms.Button();
+            this.LiangMaHe7 = new System.Windows.Forms.Button();
             this.JiHeCount2 = new System.Windows.Forms.Button();
-            this.button33 = new System.Windows.Forms.Button();
+            this.LiangMaHe8 = new System.Windows.Forms.Button();
             this.OuHeCount2 = new System.Windows.Forms.Button();
             this.OuHeCount0 = new System.Windows.Forms.Button();
             this.JiHeCount1 = new System.Windows.Forms.Button();
             this.OuHeCount1 = new System.Windows.Forms.Button();
             this.JiHeCount0 = new System.Windows.Forms.Button();
-            this.FirstMethordBtn = new System.Windows.Forms.Button();
-            this.SecondMethordBtn = new System.Windows.Forms.Button();
+            this.FirstMethodBtn = new System.Windows.Forms.Button();
+            this.SecondMethodBtn = new System.Windows.Forms.Button();
             this.groupBox9.SuspendLayout();
             this.TypeGroup.SuspendLayout();
             this.groupBox7.SuspendLayout();
@@ -263,14 +263,14 @@ namespace SuoShuiFunction
             this.TypeGroup.Controls.Add(this.XingTypeList);
             this.TypeGroup.Controls.Add(this.Gewei6);
             this.TypeGroup.Controls.Add(this.Shiwei6);
-            this.TypeGroup.Controls.Add(this.button66);
-            this.TypeGroup.Controls.Add(this.button65);
+            this.TypeGroup.Controls.Add(this.HeClear);
+            this.TypeGroup.Controls.Add(this.HeAll);
             this.TypeGroup.Controls.Add(this.Gewei8);
             this.TypeGroup.Controls.Add(this.Gewei7);
             this.TypeGroup.Controls.Add(this.Shiwei8);
-            this.TypeGroup.Controls.Add(this.button68);
-            this.TypeGroup.Controls.Add(this.button1);
-            this.TypeGroup.Controls.Add(this.button67);
+            this.TypeGroup.Controls.Add(this.AddXingType);
+            this.TypeGroup.Controls.Add(this.ClearXingType);
+            this.TypeGroup.Controls.Add(this.DeleteXingType);
             this.TypeGroup.Controls.Add(this.Baiwei8);
             this.TypeGroup.Controls.Add(this.Shiwei7);
             this.TypeGroup.Controls.Add(this.Baiwei7);
@@ -331,7 +331,7 @@ namespace SuoShuiFunction
             this.Gewei6.TabIndex = 46;
             this.Gewei6.Text = "偶";
             this.Gewei6.UseVisualStyleBackColor = true;
-            this.Gewei6.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei6.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei6
             // 
@@ -342,31 +342,31 @@ namespace SuoShuiFunction
             this.Shiwei6.TabIndex = 46;
             this.Shiwei6.Text = "偶";
             this.Shiwei6.UseVisualStyleBackColor = true;
-            this.Shiwei6.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei6.Click += new System.EventHandler(this.Shiwei_Click);
             // 
-            // button66
+            // HeClear
             // 
-            this.button66.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button66.ForeColor = System.Drawing.Color.DarkBlue;
-            this.button66.Location = new System.Drawing.Point(316, 108);
-            this.button66.Name = "button66";
-            this.button66.Size = new System.Drawing.Size(28, 28);
-            this.button66.TabIndex = 46;
-            this.button66.Text = "清";
-            this.button66.UseVisualStyleBackColor = true;
-            this.button66.Click += new System.EventHandler(this.button66_Click);
+            this.HeClear.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.HeClear.ForeColor = System.Drawing.Color.DarkBlue;
+            this.HeClear.Location = new System.Drawing.Point(316, 108);
+            this.HeClear.Name = "HeClear";
+            this.HeClear.Size = new System.Drawing.Size(28, 28);
+            this.HeClear.TabIndex = 46;
+            this.HeClear.Text = "清";
+            this.HeClear.UseVisualStyleBackColor = true;
+            this.HeClear.Click += new System.EventHandler(this.HeClear_Click);
             // 
-            // button65
+            // HeAll
             // 
-            this.button65.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button65.ForeColor = System.Drawing.Color.DarkBlue;
-            this.button65.Location = new System.Drawing.Point(288, 108);
-            this.button65.Name = "button65";
-            this.button65.Size = new System.Drawing.Size(28, 28);
-            this.button65.TabIndex = 46;
-            this.button65.Text = "全";
-            this.button65.UseVisualStyleBackColor = true;
-            this.button65.Click += new System.EventHandler(this.button65_Click);
+            this.HeAll.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.HeAll.ForeColor = System.Drawing.Color.DarkBlue;
+            this.HeAll.Location = new System.Drawing.Point(288, 108);
+            this.HeAll.Name = "HeAll";
+            this.HeAll.Size = new System.Drawing.Size(28, 28);
+            this.HeAll.TabIndex = 46;
+            this.HeAll.Text = "全";
+            this.HeAll.UseVisualStyleBackColor = true;
+            this.HeAll.Click += new System.EventHandler(this.HeAll_Click);
             // 
             // Gewei8
             // 
@@ -378,7 +378,7 @@ namespace SuoShuiFunction
             this.Gewei8.TabIndex = 46;
             this.Gewei8.Text = "清";
             this.Gewei8.UseVisualStyleBackColor = true;
-            this.Gewei8.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei8.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Gewei7
             // 
@@ -390,7 +390,7 @@ namespace SuoShuiFunction
             this.Gewei7.TabIndex = 46;
             this.Gewei7.Text = "全";
             this.Gewei7.UseVisualStyleBackColor = true;
-            this.Gewei7.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei7.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei8
             // 
@@ -402,43 +402,43 @@ namespace SuoShuiFunction
             this.Shiwei8.TabIndex = 46;
             this.Shiwei8.Text = "清";
             this.Shiwei8.UseVisualStyleBackColor = true;
-            this.Shiwei8.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei8.Click += new System.EventHandler(this.Shiwei_Click);
             // 
-            // button68
+            // AddXingType
             // 
-            this.button68.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button68.ForeColor = System.Drawing.Color.Crimson;
-            this.button68.Location = new System.Drawing.Point(276, 76);
-            this.button68.Name = "button68";
-            this.button68.Size = new System.Drawing.Size(68, 25);
-            this.button68.TabIndex = 46;
-            this.button68.Text = "增加条件";
-            this.button68.UseVisualStyleBackColor = true;
-            this.button68.Click += new System.EventHandler(this.button68_Click);
+            this.AddXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.AddXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.AddXingType.Location = new System.Drawing.Point(276, 76);
+            this.AddXingType.Name = "AddXingType";
+            this.AddXingType.Size = new System.Drawing.Size(68, 25);
+            this.AddXingType.TabIndex = 46;
+            this.AddXingType.Text = "增加条件";
+            this.AddXingType.UseVisualStyleBackColor = true;
+            this.AddXingType.Click += new System.EventHandler(this.AddXingType_Click);
             // 
-            // button1
+            // ClearXingType
             // 
-            this.button1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button1.ForeColor = System.Drawing.Color.Crimson;
-            this.button1.Location = new System.Drawing.Point(276, 18);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(68, 25);
-            this.button1.TabIndex = 46;
-            this.button1.Text = "清空条件";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.ClearXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ClearXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.ClearXingType.Location = new System.Drawing.Point(276, 18);
+            this.ClearXingType.Name = "ClearXingType";
+            this.ClearXingType.Size = new System.Drawing.Size(68, 25);
+            this.ClearXingType.TabIndex = 46;
+            this.ClearXingType.Text = "清空条件";
+            this.ClearXingType.UseVisualStyleBackColor = true;
+            this.ClearXingType.Click += new System.EventHandler(this.ClearXingType_Click);
             // 
-            // button67
+            // DeleteXingType
             // 
-            this.button67.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button67.ForeColor = System.Drawing.Color.Crimson;
-            this.button67.Location = new System.Drawing.Point(276, 47);
-            this.button67.Name = "button67";
-            this.button67.Size = new System.Drawing.Size(68, 25);
-            this.button67.TabIndex = 46;
-            this.button67.Text = "删除条件";
-            this.button67.UseVisualStyleBackColor = true;
-            this.button67.Click += new System.EventHandler(this.button67_Click);
+            this.DeleteXingType.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.DeleteXingType.ForeColor = System.Drawing.Color.Crimson;
+            this.DeleteXingType.Location = new System.Drawing.Point(276, 47);
+            this.DeleteXingType.Name = "DeleteXingType";
+            this.DeleteXingType.Size = new System.Drawing.Size(68, 25);
+            this.DeleteXingType.TabIndex = 46;
+            this.DeleteXingType.Text = "删除条件";
+            this.DeleteXingType.UseVisualStyleBackColor = true;
+            this.DeleteXingType.Click += new System.EventHandler(this.DeleteXingType_Click);
             // 
             // Baiwei8
             // 
@@ -450,7 +450,7 @@ namespace SuoShuiFunction
             this.Baiwei8.TabIndex = 46;
             this.Baiwei8.Text = "清";
             this.Baiwei8.UseVisualStyleBackColor = true;
-            this.Baiwei8.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei8.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Shiwei7
             // 
@@ -462,7 +462,7 @@ namespace SuoShuiFunction
             this.Shiwei7.TabIndex = 46;
             this.Shiwei7.Text = "全";
             this.Shiwei7.UseVisualStyleBackColor = true;
-            this.Shiwei7.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei7.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei7
             // 
@@ -474,7 +474,7 @@ namespace SuoShuiFunction
             this.Baiwei7.TabIndex = 46;
             this.Baiwei7.Text = "全";
             this.Baiwei7.UseVisualStyleBackColor = true;
-            this.Baiwei7.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei7.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Baiwei6
             // 
@@ -485,7 +485,7 @@ namespace SuoShuiFunction
             this.Baiwei6.TabIndex = 46;
             this.Baiwei6.Text = "偶";
             this.Baiwei6.UseVisualStyleBackColor = true;
-            this.Baiwei6.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei6.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei5
             // 
@@ -496,7 +496,7 @@ namespace SuoShuiFunction
             this.Gewei5.TabIndex = 46;
             this.Gewei5.Text = "奇";
             this.Gewei5.UseVisualStyleBackColor = true;
-            this.Gewei5.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei5.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei5
             // 
@@ -507,7 +507,7 @@ namespace SuoShuiFunction
             this.Shiwei5.TabIndex = 46;
             this.Shiwei5.Text = "奇";
             this.Shiwei5.UseVisualStyleBackColor = true;
-            this.Shiwei5.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei5.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei5
             // 
@@ -518,7 +518,7 @@ namespace SuoShuiFunction
             this.Baiwei5.TabIndex = 46;
             this.Baiwei5.Text = "奇";
             this.Baiwei5.UseVisualStyleBackColor = true;
-            this.Baiwei5.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei5.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei4
             // 
@@ -530,7 +530,7 @@ namespace SuoShuiFunction
             this.Gewei4.TabIndex = 46;
             this.Gewei4.Text = "合";
             this.Gewei4.UseVisualStyleBackColor = true;
-            this.Gewei4.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei4.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei4
             // 
@@ -542,7 +542,7 @@ namespace SuoShuiFunction
             this.Shiwei4.TabIndex = 46;
             this.Shiwei4.Text = "合";
             this.Shiwei4.UseVisualStyleBackColor = true;
-            this.Shiwei4.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei4.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei4
             // 
@@ -554,7 +554,7 @@ namespace SuoShuiFunction
             this.Baiwei4.TabIndex = 46;
             this.Baiwei4.Text = "合";
             this.Baiwei4.UseVisualStyleBackColor = true;
-            this.Baiwei4.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei4.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei3
             // 
@@ -566,7 +566,7 @@ namespace SuoShuiFunction
             this.Gewei3.TabIndex = 46;
             this.Gewei3.Text = "质";
             this.Gewei3.UseVisualStyleBackColor = true;
-            this.Gewei3.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei3.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei3
             // 
@@ -578,7 +578,7 @@ namespace SuoShuiFunction
             this.Shiwei3.TabIndex = 46;
             this.Shiwei3.Text = "质";
             this.Shiwei3.UseVisualStyleBackColor = true;
-            this.Shiwei3.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei3.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei3
             // 
@@ -590,7 +590,7 @@ namespace SuoShuiFunction
             this.Baiwei3.TabIndex = 46;
             this.Baiwei3.Text = "质";
             this.Baiwei3.UseVisualStyleBackColor = true;
-            this.Baiwei3.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei3.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Gewei2
             // 
@@ -601,7 +601,7 @@ namespace SuoShuiFunction
             this.Gewei2.TabIndex = 46;
             this.Gewei2.Text = "小";
             this.Gewei2.UseVisualStyleBackColor = true;
-            this.Gewei2.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei2.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Gewei1
             // 
@@ -612,7 +612,7 @@ namespace SuoShuiFunction
             this.Gewei1.TabIndex = 46;
             this.Gewei1.Text = "大";
             this.Gewei1.UseVisualStyleBackColor = true;
-            this.Gewei1.Click += new System.EventHandler(this.Gewei1_Click);
+            this.Gewei1.Click += new System.EventHandler(this.Gewei_Click);
             // 
             // Shiwei2
             // 
@@ -623,7 +623,7 @@ namespace SuoShuiFunction
             this.Shiwei2.TabIndex = 46;
             this.Shiwei2.Text = "小";
             this.Shiwei2.UseVisualStyleBackColor = true;
-            this.Shiwei2.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei2.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Shiwei1
             // 
@@ -634,7 +634,7 @@ namespace SuoShuiFunction
             this.Shiwei1.TabIndex = 46;
             this.Shiwei1.Text = "大";
             this.Shiwei1.UseVisualStyleBackColor = true;
-            this.Shiwei1.Click += new System.EventHandler(this.Shiwei1_Click);
+            this.Shiwei1.Click += new System.EventHandler(this.Shiwei_Click);
             // 
             // Baiwei2
             // 
@@ -645,7 +645,7 @@ namespace SuoShuiFunction
             this.Baiwei2.TabIndex = 46;
             this.Baiwei2.Text = "小";
             this.Baiwei2.UseVisualStyleBackColor = true;
-            this.Baiwei2.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei2.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // Baiwei1
             // 
@@ -656,7 +656,7 @@ namespace SuoShuiFunction
             this.Baiwei1.TabIndex = 46;
             this.Baiwei1.Text = "大";
             this.Baiwei1.UseVisualStyleBackColor = true;
-            this.Baiwei1.Click += new System.EventHandler(this.button62_Click);
+            this.Baiwei1.Click += new System.EventHandler(this.Baiwei_Click);
             // 
             // He7
             // 
@@ -671,7 +671,7 @@ namespace SuoShuiFunction
             this.He7.TabIndex = 39;
             this.He7.Text = "7";
             this.He7.UseVisualStyleBackColor = false;
-            this.He7.Click += new System.EventHandler(this.button37_Click);
+            this.He7.Click += new System.EventHandler(this.He_Click);
             // 
             // IgnoreType
             // 
@@ -698,7 +698,7 @@ namespace SuoShuiFunction
             this.He2.TabIndex = 39;
             this.He2.Text = "2";
             this.He2.UseVisualStyleBackColor = false;
-            this.He2.Click += new System.EventHandler(this.button37_Click);
+            this.He2.Click += new System.EventHandler(this.He_Click);
             // 
             // He6
             // 
@@ -713,7 +713,7 @@ namespace SuoShuiFunction
             this.He6.TabIndex = 16;
             this.He6.Text = "6";
             this.He6.UseVisualStyleBackColor = false;
-            this.He6.Click += new System.EventHandler(this.button37_Click);
+            this.He6.Click += new System.EventHandler(this.He_Click);
             // 
             // label65
             // 
@@ -779,7 +779,7 @@ namespace SuoShuiFunction
             this.He1.TabIndex = 16;
             this.He1.Text = "1";
             this.He1.UseVisualStyleBackColor = false;
-            this.He1.Click += new System.EventHandler(this.button37_Click);
+            this.He1.Click += new System.EventHandler(this.He_Click);
             // 
             // label62
             // 
@@ -821,7 +821,7 @@ namespace SuoShuiFunction
             this.He5.TabIndex = 15;
             this.He5.Text = "5";
             this.He5.UseVisualStyleBackColor = false;
-            this.He5.Click += new System.EventHandler(this.button37_Click);
+            this.He5.Click += new System.EventHandler(this.He_Click);
             // 
             // He3
             // 
@@ -836,7 +836,7 @@ namespace SuoShuiFunction
             this.He3.TabIndex = 37;
             this.He3.Text = "3";
             this.He3.UseVisualStyleBackColor = false;
-            this.He3.Click += new System.EventHandler(this.button37_Click);
+            this.He3.Click += new System.EventHandler(this.He_Click);
             // 
             // He0
             // 
@@ -851,7 +851,7 @@ namespace SuoShuiFunction
             this.He0.TabIndex = 15;
             this.He0.Text = "0";
             this.He0.UseVisualStyleBackColor = false;
-            this.He0.Click += new System.EventHandler(this.button37_Click);
+            this.He0.Click += new System.EventHandler(this.He_Click);
             // 
             // He8
             // 
@@ -866,7 +866,7 @@ namespace SuoShuiFunction
             this.He8.TabIndex = 37;
             this.He8.Text = "8";
             this.He8.UseVisualStyleBackColor = false;
-            this.He8.Click += new System.EventHandler(this.button37_Click);
+            this.He8.Click += new System.EventHandler(this.He_Click);
             // 
             // He9
             // 
@@ -881,7 +881,7 @@ namespace SuoShuiFunction
             this.He9.TabIndex = 37;
             this.He9.Text = "9";
             this.He9.UseVisualStyleBackColor = false;
-            this.He9.Click += new System.EventHandler(this.button37_Click);
+            this.He9.Click += new System.EventHandler(this.He_Click);
             // 
             // He4
             // 
@@ -896,7 +896,7 @@ namespace SuoShuiFunction
             this.He4.TabIndex = 37;
             this.He4.Text = "4";
             this.He4.UseVisualStyleBackColor = false;
-            this.He4.Click += new System.EventHandler(this.button37_Click);
+            this.He4.Click += new System.EventHandler(this.He_Click);
             // 
             // LiangMaResult
             // 
@@ -1014,25 +1014,25 @@ namespace SuoShuiFunction
             // 
             // groupBox7
             // 
-            this.groupBox7.Controls.Add(this.SecondMethordBtn);
-            this.groupBox7.Controls.Add(this.FirstMethordBtn);
+            this.groupBox7.Controls.Add(this.SecondMethodBtn);
+            this.groupBox7.Controls.Add(this.FirstMethodBtn);
             this.groupBox7.Controls.Add(this.OneNumOneCount);
-            this.groupBox7.Controls.Add(this.button32);
-            this.groupBox7.Controls.Add(this.button46);
-            this.groupBox7.Controls.Add(this.button17);
-            this.groupBox7.Controls.Add(this.button44);
+            this.groupBox7.Controls.Add(this.LiangMaHe0);
+            this.groupBox7.Controls.Add(this.LiangMaHe4);
+            this.groupBox7.Controls.Add(this.LiangMaHe9);
+            this.groupBox7.Controls.Add(this.LiangMaHe3);
             this.groupBox7.Controls.Add(this.label51);
-            this.groupBox7.Controls.Add(this.button43);
+            this.groupBox7.Controls.Add(this.LiangMaHe5);
             this.groupBox7.Controls.Add(this.label52);
-            this.groupBox7.Controls.Add(this.button41);
+            this.groupBox7.Controls.Add(this.LiangMaHe6);
             this.groupBox7.Controls.Add(this.label54);
-            this.groupBox7.Controls.Add(this.button38);
+            this.groupBox7.Controls.Add(this.LiangMaHe1);
             this.groupBox7.Controls.Add(this.label56);
-            this.groupBox7.Controls.Add(this.button36);
+            this.groupBox7.Controls.Add(this.LiangMaHe2);
             this.groupBox7.Controls.Add(this.OuHeCount3);
-            this.groupBox7.Controls.Add(this.button35);
+            this.groupBox7.Controls.Add(this.LiangMaHe7);
             this.groupBox7.Controls.Add(this.JiHeCount2);
-            this.groupBox7.Controls.Add(this.button33);
+            this.groupBox7.Controls.Add(this.LiangMaHe8);
             this.groupBox7.Controls.Add(this.OuHeCount2);
             this.groupBox7.Controls.Add(this.OuHeCount0);
             this.groupBox7.Controls.Add(this.JiHeCount1);
@@ -1056,65 +1056,65 @@ namespace SuoShuiFunction
             this.OneNumOneCount.Text = "计重胆";
             this.OneNumOneCount.UseVisualStyleBackColor = true;
             // 
-            // button32
+            // LiangMaHe0
             // 
-            this.button32.BackColor = System.Drawing.Color.Honeydew;
-            this.button32.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button32.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button32.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button32.ForeColor = System.Drawing.Color.Black;
-            this.button32.Location = new System.Drawing.Point(41, 20);
-            this.button32.Name = "button32";
-            this.button32.Size = new System.Drawing.Size(30, 28);
-            this.button32.TabIndex = 14;
-            this.button32.Text = "0";
-            this.button32.UseVisualStyleBackColor = false;
-            this.button32.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe0.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe0.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe0.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe0.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe0.Location = new System.Drawing.Point(41, 20);
+            this.LiangMaHe0.Name = "LiangMaHe0";
+            this.LiangMaHe0.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe0.TabIndex = 14;
+            this.LiangMaHe0.Text = "0";
+            this.LiangMaHe0.UseVisualStyleBackColor = false;
+            this.LiangMaHe0.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
-            // button46
+            // LiangMaHe4
             // 
-            this.button46.BackColor = System.Drawing.Color.Honeydew;
-            this.button46.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button46.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button46.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button46.ForeColor = System.Drawing.Color.Black;
-            this.button46.Location = new System.Drawing.Point(113, 20);
-            this.button46.Name = "button46";
-            this.button46.Size = new System.Drawing.Size(30, 28);
-            this.button46.TabIndex = 22;
-            this.button46.Text = "4";
-            this.button46.UseVisualStyleBackColor = false;
-            this.button46.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe4.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe4.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe4.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe4.Location = new System.Drawing.Point(113, 20);
+            this.LiangMaHe4.Name = "LiangMaHe4";
+            this.LiangMaHe4.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe4.TabIndex = 22;
+            this.LiangMaHe4.Text = "4";
+            this.LiangMaHe4.UseVisualStyleBackColor = false;
+            this.LiangMaHe4.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
-            // button17
+            // LiangMaHe9
             // 
-            this.button17.BackColor = System.Drawing.Color.Honeydew;
-            this.button17.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button17.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button17.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button17.ForeColor = System.Drawing.Color.Black;
-            this.button17.Location = new System.Drawing.Point(185, 54);
-            this.button17.Name = "button17";
-            this.button17.Size = new System.Drawing.Size(30, 28);
-            this.button17.TabIndex = 35;
-            this.button17.Text = "9";
-            this.button17.UseVisualStyleBackColor = false;
-            this.button17.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe9.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe9.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe9.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe9.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe9.Location = new System.Drawing.Point(185, 54);
+            this.LiangMaHe9.Name = "LiangMaHe9";
+            this.LiangMaHe9.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe9.TabIndex = 35;
+            this.LiangMaHe9.Text = "9";
+            this.LiangMaHe9.UseVisualStyleBackColor = false;
+            this.LiangMaHe9.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
-            // button44
+            // LiangMaHe3
             // 
-            this.button44.BackColor = System.Drawing.Color.Honeydew;
-            this.button44.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button44.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button44.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button44.ForeColor = System.Drawing.Color.Black;
-            this.button44.Location = new System.Drawing.Point(77, 54);
-            this.button44.Name = "button44";
-            this.button44.Size = new System.Drawing.Size(30, 28);
-            this.button44.TabIndex = 20;
-            this.button44.Text = "3";
-            this.button44.UseVisualStyleBackColor = false;
-            this.button44.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe3.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe3.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe3.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe3.Location = new System.Drawing.Point(77, 54);
+            this.LiangMaHe3.Name = "LiangMaHe3";
+            this.LiangMaHe3.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe3.TabIndex = 20;
+            this.LiangMaHe3.Text = "3";
+            this.LiangMaHe3.UseVisualStyleBackColor = false;
+            this.LiangMaHe3.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // label51
             // 
@@ -1128,20 +1128,20 @@ namespace SuoShuiFunction
             this.label51.TabIndex = 6;
             this.label51.Text = "命中";
             // 
-            // button43
+            // LiangMaHe5
             // 
-            this.button43.BackColor = System.Drawing.Color.Honeydew;
-            this.button43.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button43.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button43.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button43.ForeColor = System.Drawing.Color.Black;
-            this.button43.Location = new System.Drawing.Point(113, 54);
-            this.button43.Name = "button43";
-            this.button43.Size = new System.Drawing.Size(30, 28);
-            this.button43.TabIndex = 21;
-            this.button43.Text = "5";
-            this.button43.UseVisualStyleBackColor = false;
-            this.button43.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe5.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe5.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe5.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe5.Location = new System.Drawing.Point(113, 54);
+            this.LiangMaHe5.Name = "LiangMaHe5";
+            this.LiangMaHe5.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe5.TabIndex = 21;
+            this.LiangMaHe5.Text = "5";
+            this.LiangMaHe5.UseVisualStyleBackColor = false;
+            this.LiangMaHe5.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // label52
             // 
@@ -1155,20 +1155,20 @@ namespace SuoShuiFunction
             this.label52.TabIndex = 8;
             this.label52.Text = "命中";
             // 
-            // button41
+            // LiangMaHe6
             // 
-            this.button41.BackColor = System.Drawing.Color.Honeydew;
-            this.button41.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button41.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button41.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button41.ForeColor = System.Drawing.Color.Black;
-            this.button41.Location = new System.Drawing.Point(149, 20);
-            this.button41.Name = "button41";
-            this.button41.Size = new System.Drawing.Size(30, 28);
-            this.button41.TabIndex = 27;
-            this.button41.Text = "6";
-            this.button41.UseVisualStyleBackColor = false;
-            this.button41.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe6.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe6.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe6.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe6.Location = new System.Drawing.Point(149, 20);
+            this.LiangMaHe6.Name = "LiangMaHe6";
+            this.LiangMaHe6.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe6.TabIndex = 27;
+            this.LiangMaHe6.Text = "6";
+            this.LiangMaHe6.UseVisualStyleBackColor = false;
+            this.LiangMaHe6.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // label54
             // 
@@ -1181,20 +1181,20 @@ namespace SuoShuiFunction
             this.label54.TabIndex = 7;
             this.label54.Text = "偶合";
             // 
-            // button38
+            // LiangMaHe1
             // 
-            this.button38.BackColor = System.Drawing.Color.Honeydew;
-            this.button38.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button38.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button38.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button38.ForeColor = System.Drawing.Color.Black;
-            this.button38.Location = new System.Drawing.Point(41, 54);
-            this.button38.Name = "button38";
-            this.button38.Size = new System.Drawing.Size(30, 28);
-            this.button38.TabIndex = 26;
-            this.button38.Text = "1";
-            this.button38.UseVisualStyleBackColor = false;
-            this.button38.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe1.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe1.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe1.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe1.Location = new System.Drawing.Point(41, 54);
+            this.LiangMaHe1.Name = "LiangMaHe1";
+            this.LiangMaHe1.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe1.TabIndex = 26;
+            this.LiangMaHe1.Text = "1";
+            this.LiangMaHe1.UseVisualStyleBackColor = false;
+            this.LiangMaHe1.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // label56
             // 
@@ -1207,20 +1207,20 @@ namespace SuoShuiFunction
             this.label56.TabIndex = 9;
             this.label56.Text = "奇合";
             // 
-            // button36
+            // LiangMaHe2
             // 
-            this.button36.BackColor = System.Drawing.Color.Honeydew;
-            this.button36.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button36.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button36.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button36.ForeColor = System.Drawing.Color.Black;
-            this.button36.Location = new System.Drawing.Point(77, 20);
-            this.button36.Name = "button36";
-            this.button36.Size = new System.Drawing.Size(30, 28);
-            this.button36.TabIndex = 13;
-            this.button36.Text = "2";
-            this.button36.UseVisualStyleBackColor = false;
-            this.button36.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe2.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe2.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe2.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe2.Location = new System.Drawing.Point(77, 20);
+            this.LiangMaHe2.Name = "LiangMaHe2";
+            this.LiangMaHe2.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe2.TabIndex = 13;
+            this.LiangMaHe2.Text = "2";
+            this.LiangMaHe2.UseVisualStyleBackColor = false;
+            this.LiangMaHe2.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // OuHeCount3
             // 
@@ -1234,22 +1234,22 @@ namespace SuoShuiFunction
             this.OuHeCount3.TabIndex = 37;
             this.OuHeCount3.Text = "3";
             this.OuHeCount3.UseVisualStyleBackColor = false;
-            this.OuHeCount3.Click += new System.EventHandler(this.button31_Click);
+            this.OuHeCount3.Click += new System.EventHandler(this.OuHeCount_Click);
             // 
-            // button35
+            // LiangMaHe7
             // 
-            this.button35.BackColor = System.Drawing.Color.Honeydew;
-            this.button35.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button35.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button35.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button35.ForeColor = System.Drawing.Color.Black;
-            this.button35.Location = new System.Drawing.Point(149, 54);
-            this.button35.Name = "button35";
-            this.button35.Size = new System.Drawing.Size(30, 28);
-            this.button35.TabIndex = 17;
-            this.button35.Text = "7";
-            this.button35.UseVisualStyleBackColor = false;
-            this.button35.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe7.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe7.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe7.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe7.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe7.Location = new System.Drawing.Point(149, 54);
+            this.LiangMaHe7.Name = "LiangMaHe7";
+            this.LiangMaHe7.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe7.TabIndex = 17;
+            this.LiangMaHe7.Text = "7";
+            this.LiangMaHe7.UseVisualStyleBackColor = false;
+            this.LiangMaHe7.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // JiHeCount2
             // 
@@ -1263,22 +1263,22 @@ namespace SuoShuiFunction
             this.JiHeCount2.TabIndex = 33;
             this.JiHeCount2.Text = "2";
             this.JiHeCount2.UseVisualStyleBackColor = false;
-            this.JiHeCount2.Click += new System.EventHandler(this.button29_Click);
+            this.JiHeCount2.Click += new System.EventHandler(this.JiHeCount_Click);
             // 
-            // button33
+            // LiangMaHe8
             // 
-            this.button33.BackColor = System.Drawing.Color.Honeydew;
-            this.button33.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button33.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button33.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button33.ForeColor = System.Drawing.Color.Black;
-            this.button33.Location = new System.Drawing.Point(185, 20);
-            this.button33.Name = "button33";
-            this.button33.Size = new System.Drawing.Size(30, 28);
-            this.button33.TabIndex = 19;
-            this.button33.Text = "8";
-            this.button33.UseVisualStyleBackColor = false;
-            this.button33.Click += new System.EventHandler(this.button32_Click_1);
+            this.LiangMaHe8.BackColor = System.Drawing.Color.Honeydew;
+            this.LiangMaHe8.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LiangMaHe8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.LiangMaHe8.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LiangMaHe8.ForeColor = System.Drawing.Color.Black;
+            this.LiangMaHe8.Location = new System.Drawing.Point(185, 20);
+            this.LiangMaHe8.Name = "LiangMaHe8";
+            this.LiangMaHe8.Size = new System.Drawing.Size(30, 28);
+            this.LiangMaHe8.TabIndex = 19;
+            this.LiangMaHe8.Text = "8";
+            this.LiangMaHe8.UseVisualStyleBackColor = false;
+            this.LiangMaHe8.Click += new System.EventHandler(this.LiangMaHe_Click);
             // 
             // OuHeCount2
             // 
@@ -1292,7 +1292,7 @@ namespace SuoShuiFunction
             this.OuHeCount2.TabIndex = 39;
             this.OuHeCount2.Text = "2";
             this.OuHeCount2.UseVisualStyleBackColor = false;
-            this.OuHeCount2.Click += new System.EventHandler(this.button31_Click);
+            this.OuHeCount2.Click += new System.EventHandler(this.OuHeCount_Click);
             // 
             // OuHeCount0
             // 
@@ -1306,7 +1306,7 @@ namespace SuoShuiFunction
             this.OuHeCount0.TabIndex = 15;
             this.OuHeCount0.Text = "0";
             this.OuHeCount0.UseVisualStyleBackColor = false;
-            this.OuHeCount0.Click += new System.EventHandler(this.button31_Click);
+            this.OuHeCount0.Click += new System.EventHandler(this.OuHeCount_Click);
             // 
             // JiHeCount1
             // 
@@ -1320,7 +1320,7 @@ namespace SuoShuiFunction
             this.JiHeCount1.TabIndex = 29;
             this.JiHeCount1.Text = "1";
             this.JiHeCount1.UseVisualStyleBackColor = false;
-            this.JiHeCount1.Click += new System.EventHandler(this.button29_Click);
+            this.JiHeCount1.Click += new System.EventHandler(this.JiHeCount_Click);
             // 
             // OuHeCount1
             // 
@@ -1334,7 +1334,7 @@ namespace SuoShuiFunction
             this.OuHeCount1.TabIndex = 16;
             this.OuHeCount1.Text = "1";
             this.OuHeCount1.UseVisualStyleBackColor = false;
-            this.OuHeCount1.Click += new System.EventHandler(this.button31_Click);
+            this.OuHeCount1.Click += new System.EventHandler(this.OuHeCount_Click);
             // 
             // JiHeCount0
             // 
@@ -1348,31 +1348,31 @@ namespace SuoShuiFunction
             this.JiHeCount0.TabIndex = 12;
             this.JiHeCount0.Text = "0";
             this.JiHeCount0.UseVisualStyleBackColor = false;
-            this.JiHeCount0.Click += new System.EventHandler(this.button29_Click);
+            this.JiHeCount0.Click += new System.EventHandler(this.JiHeCount_Click);
             // 
-            // FirstMethordBtn
+            // FirstMethodBtn
             // 
-            this.FirstMethordBtn.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.FirstMethordBtn.ForeColor = System.Drawing.Color.ForestGreen;
-            this.FirstMethordBtn.Location = new System.Drawing.Point(350, 14);
-            this.FirstMethordBtn.Name = "FirstMethordBtn";
-            this.FirstMethordBtn.Size = new System.Drawing.Size(51, 22);
-            this.FirstMethordBtn.TabIndex = 41;
-            this.FirstMethordBtn.Text = "方法一";
-            this.FirstMethordBtn.UseVisualStyleBackColor = true;
-            this.FirstMethordBtn.Click += new System.EventHandler(this.FirstMethordBtn_Click);
+            this.FirstMethodBtn.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.FirstMethodBtn.ForeColor = System.Drawing.Color.ForestGreen;
+            this.FirstMethodBtn.Location = new System.Drawing.Point(350, 14);
+            this.FirstMethodBtn.Name = "FirstMethodBtn";
+            this.FirstMethodBtn.Size = new System.Drawing.Size(51, 22);
+            this.FirstMethodBtn.TabIndex = 41;
+            this.FirstMethodBtn.Text = "方法一";
+            this.FirstMethodBtn.UseVisualStyleBackColor = true;
+            this.FirstMethodBtn.Click += new System.EventHandler(this.FirstMethodBtn_Click);
             // 
-            // SecondMethordBtn
+            // SecondMethodBtn
             // 
-            this.SecondMethordBtn.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.SecondMethordBtn.ForeColor = System.Drawing.Color.ForestGreen;
-            this.SecondMethordBtn.Location = new System.Drawing.Point(350, 36);
-            this.SecondMethordBtn.Name = "SecondMethordBtn";
-            this.SecondMethordBtn.Size = new System.Drawing.Size(51, 22);
-            this.SecondMethordBtn.TabIndex = 41;
-            this.SecondMethordBtn.Text = "方法二";
-            this.SecondMethordBtn.UseVisualStyleBackColor = true;
-            this.SecondMethordBtn.Click += new System.EventHandler(this.SecondMethordBtn_Click);
+            this.SecondMethodBtn.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.SecondMethodBtn.ForeColor = System.Drawing.Color.ForestGreen;
+            this.SecondMethodBtn.Location = new System.Drawing.Point(350, 36);
+            this.SecondMethodBtn.Name = "SecondMethodBtn";
+            this.SecondMethodBtn.Size = new System.Drawing.Size(51, 22);
+            this.SecondMethodBtn.TabIndex = 41;
+            this.SecondMethodBtn.Text = "方法二";
+            this.SecondMethodBtn.UseVisualStyleBackColor = true;
+            this.SecondMethodBtn.Click += new System.EventHandler(this.SecondMethodBtn_Click);
             // 
             // 天龙两码合组号
             // 
@@ -1426,14 +1426,14 @@ namespace SuoShuiFunction
         private System.Windows.Forms.ListBox XingTypeList;
         private System.Windows.Forms.Button Gewei6;
         private System.Windows.Forms.Button Shiwei6;
-        private System.Windows.Forms.Button button66;
-        private System.Windows.Forms.Button button65;
+        private System.Windows.Forms.Button HeClear;
+        private System.Windows.Forms.Button HeAll;
         private System.Windows.Forms.Button Gewei8;
         private System.Windows.Forms.Button Gewei7;
         private System.Windows.Forms.Button Shiwei8;
-        private System.Windows.Forms.Button button68;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button67;
+        private System.Windows.Forms.Button AddXingType;
+        private System.Windows.Forms.Button ClearXingType;
+        private System.Windows.Forms.Button DeleteXingType;
         private System.Windows.Forms.Button Baiwei8;
         private System.Windows.Forms.Button Shiwei7;
         private System.Windows.Forms.Button Baiwei7;
@@ -1482,28 +1482,28 @@ namespace SuoShuiFunction
         private System.Windows.Forms.Label label58;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.CheckBox OneNumOneCount;
-        private System.Windows.Forms.Button button32;
-        private System.Windows.Forms.Button button46;
-        private System.Windows.Forms.Button button17;
-        private System.Windows.Forms.Button button44;
+        private System.Windows.Forms.Button LiangMaHe0;
+        private System.Windows.Forms.Button LiangMaHe4;
+        private System.Windows.Forms.Button LiangMaHe9;
+        private System.Windows.Forms.Button LiangMaHe3;
         private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.Button button43;
+        private System.Windows.Forms.Button LiangMaHe5;
         private System.Windows.Forms.Label label52;
-        private System.Windows.Forms.Button button41;
+        private System.Windows.Forms.Button LiangMaHe6;
         private System.Windows.Forms.Label label54;
-        private System.Windows.Forms.Button button38;
+        private System.Windows.Forms.Button LiangMaHe1;
         private System.Windows.Forms.Label label56;
-        private System.Windows.Forms.Button button36;
+        private System.Windows.Forms.Button LiangMaHe2;
         private System.Windows.Forms.Button OuHeCount3;
-        private System.Windows.Forms.Button button35;
+        private System.Windows.Forms.Button LiangMaHe7;
         private System.Windows.Forms.Button JiHeCount2;
-        private System.Windows.Forms.Button button33;
+        private System.Windows.Forms.Button LiangMaHe8;
         private System.Windows.Forms.Button OuHeCount2;
         private System.Windows.Forms.Button OuHeCount0;
         private System.Windows.Forms.Button JiHeCount1;
         private System.Windows.Forms.Button OuHeCount1;
         private System.Windows.Forms.Button JiHeCount0;
-        private System.Windows.Forms.Button SecondMethordBtn;
-        private System.Windows.Forms.Button FirstMethordBtn;
+        private System.Windows.Forms.Button SecondMethodBtn;
+        private System.Windows.Forms.Button FirstMethodBtn;
     }
 }

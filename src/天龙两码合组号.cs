@@ -85,7 +85,7 @@ namespace SuoShuiFunction
                 SequenceNum.Items.Add(i.ToString("000"));
             }
             // Starts with 0 selected in OuHeCount and 2 selected in JiHeCount, the same defaults
-            // that FirstMethordBtn sets.
+            // that FirstMethodBtn sets.
             ControlJiOuHeCountBtn(OuHeCount0,ref OuHeCount);
             ControlJiOuHeCountBtn(JiHeCount2, ref JiHeCount);
         }
@@ -135,7 +135,7 @@ namespace SuoShuiFunction
         }
 
 
-        private void button32_Click_1(object sender, EventArgs e)
+        private void LiangMaHe_Click(object sender, EventArgs e)
         {
             ControlJiOuHeBtn((Button)sender);
         }
@@ -164,12 +164,12 @@ namespace SuoShuiFunction
             }
         }
 
-        private void button31_Click(object sender, EventArgs e)
+        private void OuHeCount_Click(object sender, EventArgs e)
         {
             ControlJiOuHeCountBtn((Button)sender,ref OuHeCount);
         }
 
-        private void button29_Click(object sender, EventArgs e)
+        private void JiHeCount_Click(object sender, EventArgs e)
         {
             ControlJiOuHeCountBtn((Button)sender,ref JiHeCount);
         }
@@ -222,22 +222,22 @@ namespace SuoShuiFunction
             }
         }
 
-        private void button62_Click(object sender, EventArgs e)
+        private void Baiwei_Click(object sender, EventArgs e)
         {
             ControlWeiBtn((Button)sender,BaiWeiButtons,ref BaiWeiString);
         }
 
-        private void Shiwei1_Click(object sender, EventArgs e)
+        private void Shiwei_Click(object sender, EventArgs e)
         {
             ControlWeiBtn((Button)sender, ShiWeiButtons, ref ShiWeiString);
         }
 
-        private void Gewei1_Click(object sender, EventArgs e)
+        private void Gewei_Click(object sender, EventArgs e)
         {
             ControlWeiBtn((Button)sender, GeWeiButtons, ref GeWeiString);
         }
 
-        private void button37_Click(object sender, EventArgs e)
+        private void He_Click(object sender, EventArgs e)
         {
             ControlJiOuHeCountBtn((Button)sender,ref HeZhi);
         }
@@ -248,7 +248,7 @@ namespace SuoShuiFunction
         /// Selects every 合值 digit from 0 to 9. The list is cleared first so that no value appears
         /// twice.
         /// </summary>
-        private void button65_Click(object sender, EventArgs e)
+        private void HeAll_Click(object sender, EventArgs e)
         {
             HeZhi.Clear();
             for (int i=0;i<10;i++)
@@ -259,7 +259,7 @@ namespace SuoShuiFunction
             He0.ForeColor = He1.ForeColor = He2.ForeColor = He3.ForeColor = He4.ForeColor = He5.ForeColor = He6.ForeColor = He7.ForeColor = He8.ForeColor = He9.ForeColor = Color.Blue;
         }
 
-        private void button66_Click(object sender, EventArgs e)
+        private void HeClear_Click(object sender, EventArgs e)
         {
             HeZhi.Clear();
             He0.BackColor = He1.BackColor = He2.BackColor = He3.BackColor = He4.BackColor = He5.BackColor = He6.BackColor = He7.BackColor = He8.BackColor = He9.BackColor = Color.Honeydew;
@@ -270,7 +270,7 @@ namespace SuoShuiFunction
         /// A pattern is added only when all three positions have a choice. The missing positions
         /// are listed in one message.
         /// </summary>
-        private void button68_Click(object sender, EventArgs e)
+        private void AddXingType_Click(object sender, EventArgs e)
         {
             string str = "";
             if (BaiWeiString == "")
@@ -344,7 +344,7 @@ namespace SuoShuiFunction
             BaiWeiString = ShiWeiString = GeWeiString = "";
         }
 
-        private void button67_Click(object sender, EventArgs e)
+        private void DeleteXingType_Click(object sender, EventArgs e)
         {
             if(XingTypeList.SelectedIndex!=-1)
             {
@@ -352,7 +352,7 @@ namespace SuoShuiFunction
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void ClearXingType_Click(object sender, EventArgs e)
         {
             XingTypeList.Items.Clear();
         }
@@ -398,14 +398,14 @@ namespace SuoShuiFunction
                 inXingTypeList.Add(XingTypeList.Items[i].ToString());
             }       
             List<string> liangMaHeResult = new List<string>();
-            // When 计重胆 is checked, SuoShui is used; otherwise SuoShuiFroChong is used.
+            // When 计重胆 is checked, SuoShui is used; otherwise SuoShuiForChong is used.
             if (OneNumOneCount.Checked)
             {
                 SuoShuiLiangMaHe.SuoShui(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
             }
             else
             {
-                SuoShuiLiangMaHe.SuoShuiFroChong(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
+                SuoShuiLiangMaHe.SuoShuiForChong(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
             }
             string split = " ";
             // The "空格" entry stands for a single space. Any other entry is used as the separator
@@ -590,7 +590,7 @@ namespace SuoShuiFunction
             }
             else
             {
-                SuoShuiLiangMaHe.SuoShuiFroChong(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
+                SuoShuiLiangMaHe.SuoShuiForChong(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
             }
             string split = " ";
             if (LiangMaSplit.Text.Trim() != "空格")
@@ -619,7 +619,7 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FirstMethordBtn_Click(object sender, EventArgs e)
+        private void FirstMethodBtn_Click(object sender, EventArgs e)
         {
             // Both count lists are cleared before the defaults are reapplied. Without the clear,
             // the toggle would remove a default that was already selected.
@@ -634,7 +634,7 @@ namespace SuoShuiFunction
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SecondMethordBtn_Click(object sender, EventArgs e)
+        private void SecondMethodBtn_Click(object sender, EventArgs e)
         {
             CommonFunctions.ControlClearButtonColor(OuHeCountButtons, ref OuHeCount);
             CommonFunctions.ControlClearButtonColor(JiHeCountButtons, ref JiHeCount);

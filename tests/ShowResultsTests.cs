@@ -25,11 +25,11 @@ namespace SuoShuiFunction.Tests
                 // One hit paid 1930 against 19 bets at 2 each.
                 Assert.Equal("3中1, 盈利1892 胆码错1 偶合错1 两码合错1 两码跨错1 两码差错1", Ui.Text(form, "ResultMoney"));
 
-                Ui.SetText(form, "ToTalMoney", "10");
+                Ui.SetText(form, "TotalMoney", "10");
                 Ui.Click(form, "ComputeMoney");
                 Assert.StartsWith("3中1, 亏损28 ", Ui.Text(form, "ResultMoney"));
 
-                Ui.SetText(form, "ToTalMoney", "");
+                Ui.SetText(form, "TotalMoney", "");
                 Assert.True(Ui.ShowsMessage(form, "ComputeMoney"));
                 Assert.StartsWith("3中1, 亏损28 ", Ui.Text(form, "ResultMoney"));
             }

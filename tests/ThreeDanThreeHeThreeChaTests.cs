@@ -49,7 +49,7 @@ namespace SuoShuiFunction.Tests
         {
             using (ThreeDanThreeHeThreeCha form = Ui.Open<ThreeDanThreeHeThreeCha>())
             {
-                Ui.Click(form, "Baiwei1", "Shiwei1", "Gewei1", "button68");
+                Ui.Click(form, "Baiwei1", "Shiwei1", "Gewei1", "AddXingType");
                 Assert.Equal("大 大 大", Ui.Get<ListBox>(form, "XingTypeList").Items[0]);
 
                 Ui.Get<RadioButton>(form, "SetType").PerformClick();
@@ -76,7 +76,7 @@ namespace SuoShuiFunction.Tests
                 Ui.Click(form, "SuoShuiBtn");
                 Assert.Equal("555;799;889", Ui.Text(form, "LiangMaResult"));
 
-                Ui.Click(form, "button55");
+                Ui.Click(form, "ClearXingType");
                 Assert.Empty(Ui.Get<ListBox>(form, "XingTypeList").Items);
             }
         }

@@ -19,7 +19,7 @@ namespace SuoShuiFunction.Tests
         static 天龙两码合组号 OpenWithOuHe0Twice()
         {
             天龙两码合组号 form = Ui.Open<天龙两码合组号>();
-            Ui.Click(form, "button32", "OuHeCount0", "OuHeCount2");
+            Ui.Click(form, "LiangMaHe0", "OuHeCount0", "OuHeCount2");
             Ui.Get<CheckBox>(form, "OneNumOneCount").Checked = true;
             Ui.Click(form, "SuoShuiBtn");
             return form;
@@ -52,11 +52,11 @@ namespace SuoShuiFunction.Tests
         {
             using (天龙两码合组号 form = OpenWithOuHe0Twice())
             {
-                Ui.Click(form, "SecondMethordBtn");
+                Ui.Click(form, "SecondMethodBtn");
                 Assert.Equal(Color.Coral, Ui.Get<Button>(form, "OuHeCount0").BackColor);
                 Assert.Equal(Color.Honeydew, Ui.Get<Button>(form, "OuHeCount2").BackColor);
                 Assert.Equal(Color.Coral, Ui.Get<Button>(form, "JiHeCount1").BackColor);
-                Ui.Click(form, "FirstMethordBtn");
+                Ui.Click(form, "FirstMethodBtn");
                 Assert.Equal(Color.Honeydew, Ui.Get<Button>(form, "JiHeCount1").BackColor);
                 Assert.Equal(Color.Coral, Ui.Get<Button>(form, "JiHeCount2").BackColor);
             }
