@@ -415,7 +415,7 @@ namespace SuoShuiFunction
         /// <param name="e"></param>
         private void TConfirmSuoShui_Click(object sender, EventArgs e)
         {
-            BaseData data = new BaseData();
+            BaseData data;
             // Conditions are parsed back from the shown text, so what runs is exactly what the
             // user sees.
             GetDanInfoByString(TCondition.Text, out data);
@@ -433,7 +433,7 @@ namespace SuoShuiFunction
                 return;
             }
 
-            List<string> result = new List<string>();
+            List<string> result;
             SuoShui2D.SuoShui(data, TOneForChong.Checked, out result);
 
             string split = " ";

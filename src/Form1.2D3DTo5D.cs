@@ -194,8 +194,8 @@ namespace SuoShuiFunction
                 return;
             }
 
-            List<string> ListD2 = new List<string>();
-            List<string> ListD3 = new List<string>();
+            List<string> ListD2;
+            List<string> ListD3;
             SplitToNumbers(Two, 2, out ListD2);
             SplitToNumbers(Three, 3, out ListD3);
             List<string> listD5 = new List<string>();
@@ -253,35 +253,33 @@ namespace SuoShuiFunction
                 MessageBox.Show("请输入五星数据再转换");
                 return;
             }
-            List<string> list = new List<string>();
+            List<string> list;
             SplitToNumbers(five, 5, out list);
 
-            List<string> ListD2 = new List<string>();
-            List<string> ListD3 = new List<string>();
+            List<string> leadList = new List<string>();
+            List<string> tailList = new List<string>();
             // The cut sits after the leading group: 2 when two-digit comes first, else 3, so
             // "12345" splits to "12"/"345" or "123"/"45".
-            int CutPosition = 2;
+            int cutPosition = 2;
             if (!D235PreD2.Checked)
             {
-                CutPosition = 3;
+                cutPosition = 3;
             }
             for (int i= 0;i< list.Count;i++)
             {
                 string d5 = list[i].Trim();
-                string d2 = "";
-                string d3 = "";
                 // SplitToNumbers keeps only items of at least five characters, so both cuts fit.
-                d2 = d5.Substring(0, CutPosition);
-                d3 = d5.Substring(CutPosition);
+                string lead = d5.Substring(0, cutPosition);
+                string tail = d5.Substring(cutPosition);
                 // Groups are kept unique in first-seen order, so 40 numbers built from 4 and 10
                 // groups split back into 4 and 10.
-                if (!ListD2.Contains(d2))
+                if (!leadList.Contains(lead))
                 {
-                    ListD2.Add(d2);
+                    leadList.Add(lead);
                 }
-                if (!ListD3.Contains(d3))
+                if (!tailList.Contains(tail))
                 {
-                    ListD3.Add(d3);
+                    tailList.Add(tail);
                 }
             }
             string split = " ";
@@ -289,34 +287,32 @@ namespace SuoShuiFunction
             {
                 split = D235Split.Text.Trim();
             }
-            // ListD2 always holds the leading part, so when three-digit comes first its count and
-            // text belong to the three-digit box.
+            // When three-digit comes first, the leading part's count and text belong to the
+            // three-digit box.
             if (D235PreD2.Checked)
             {
-                D235D2Count.Text = ListD2.Count.ToString();
-                D235D3Count.Text = ListD3.Count.ToString();
+                D235D2Count.Text = leadList.Count.ToString();
+                D235D3Count.Text = tailList.Count.ToString();
             }
             else
             {
-                D235D3Count.Text = ListD2.Count.ToString();
-                D235D2Count.Text = ListD3.Count.ToString();
+                D235D3Count.Text = leadList.Count.ToString();
+                D235D2Count.Text = tailList.Count.ToString();
             }
             
             // The five-digit count is the parsed input size, duplicates included.
             D235D5Count.Text = list.Count.ToString();
-            ListD2.Sort();
-            ListD3.Sort();
+            leadList.Sort();
+            tailList.Sort();
             if (D235PreD2.Checked)
             {
-                ShowResult(ListD2, D235D2Text, 8, split);
-                ShowResult(ListD3, D235D3Text, 8, split);
+                ShowResult(leadList, D235D2Text, 8, split);
+                ShowResult(tailList, D235D3Text, 8, split);
             }
             else
             {
-                // Leading parts are three-digit here, so ListD2 goes to the three-digit box and
-                // ListD3 to the two-digit box.
-                ShowResult(ListD2, D235D3Text, 8, split);
-                ShowResult(ListD3, D235D2Text, 8, split);
+                ShowResult(leadList, D235D3Text, 8, split);
+                ShowResult(tailList, D235D2Text, 8, split);
             }
             
         }

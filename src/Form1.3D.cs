@@ -340,29 +340,29 @@ namespace SuoShuiFunction
             D3Data.AttachDan.Add(CurrentAttach3.Clone());
             // The label number is taken after the Add, so the first set becomes "配胆1", in line
             // with the renumbering in ThAttachList_MouseClick.
-            ThAttachList.Items.Add("配胆" + (D3Data.AttachDan.Count).ToString());
+            ThAttachList.Items.Add("配胆" + D3Data.AttachDan.Count);
             ClearCurrentAttachD3All();
         }
 
         private void SetSelectedAttach3DDanToForm(DanData attach)
         {
-            List<Button> fiveList = new List<Button>();
-            fiveList.Add(ThAttach1);
-            fiveList.Add(ThAttach2);
-            fiveList.Add(ThAttach3);
-            fiveList.Add(ThAttach4);
-            fiveList.Add(ThAttach5);
-            fiveList.Add(ThAttach6);
-            fiveList.Add(ThAttach7);
-            fiveList.Add(ThAttach8);
-            fiveList.Add(ThAttach9);
-            fiveList.Add(ThAttach10);
-            string Text = "";
+            List<Button> danList = new List<Button>();
+            danList.Add(ThAttach1);
+            danList.Add(ThAttach2);
+            danList.Add(ThAttach3);
+            danList.Add(ThAttach4);
+            danList.Add(ThAttach5);
+            danList.Add(ThAttach6);
+            danList.Add(ThAttach7);
+            danList.Add(ThAttach8);
+            danList.Add(ThAttach9);
+            danList.Add(ThAttach10);
+            string text = "";
             for (int i = 0; i < attach.Dan.Count; i++)
             {
-                Text += attach.Dan[i].ToString() + ";";
+                text += attach.Dan[i].ToString() + ";";
             }
-            ShowByText(Text, fiveList);
+            ShowByText(text, danList);
 
             List<Button> countList = new List<Button>();
             countList.Add(ThAttachCount1);
@@ -371,12 +371,12 @@ namespace SuoShuiFunction
             countList.Add(ThAttachCount4);
             countList.Add(ThAttachCount5);
             countList.Add(ThAttachCount6);
-            Text = "";
+            text = "";
             for (int i = 0; i < attach.Count.Count; i++)
             {
-                Text += attach.Count[i].ToString() + ";";
+                text += attach.Count[i].ToString() + ";";
             }
-            ShowByText(Text, countList);
+            ShowByText(text, countList);
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace SuoShuiFunction
         /// </summary>
         private void ThConfirmSuoShui_Click(object sender, EventArgs e)
         {
-            BaseData data = new BaseData();
+            BaseData data;
             GetDanInfoByString(ThCondition.Text, out data);
             if (!data.MainDan.IsRight())
             {
@@ -471,7 +471,7 @@ namespace SuoShuiFunction
         /// </summary>
         private void ThZuxuan_CheckedChanged(object sender, EventArgs e)
         {
-            BaseData data = new BaseData();
+            BaseData data;
             GetDanInfoByString(ThCondition.Text, out data);
             if (!data.MainDan.IsRight())
             {
@@ -507,7 +507,7 @@ namespace SuoShuiFunction
         /// </summary>
         private void ThZhiXuan_CheckedChanged(object sender, EventArgs e)
         {
-            BaseData data = new BaseData();
+            BaseData data;
             GetDanInfoByString(ThCondition.Text, out data);
             if (!data.MainDan.IsRight())
             {

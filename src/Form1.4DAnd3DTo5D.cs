@@ -530,7 +530,7 @@ namespace SuoShuiFunction
                 MessageBox.Show("配胆条件: " + text_data.AttachDan[text_data.AttachDan.Count - 1].ToString()+"不完整，请检查");
                 return;
             }
-            List<String> shuiResult = new List<string>();
+            List<String> shuiResult;
             SuoShui4D.SuoShui(text_data, FOneForChong.Checked, out shuiResult);
 
             String split = " ";
@@ -660,8 +660,6 @@ namespace SuoShuiFunction
                 array = text.Split(" ".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             else
                 array = text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-            if (array == null)
-                return 0;
             foreach (String v in array)
             {
                 if (v.Trim().Length >= count)
@@ -823,20 +821,20 @@ namespace SuoShuiFunction
         /// </summary>
         private void D4ToD3_Click(object sender, EventArgs e)
         {
-            String five = D3D5Result.Text;
-            if (five.Trim() == "")
+            String four = D3D5Result.Text;
+            if (four.Trim() == "")
             {
                 MessageBox.Show("请输入四星数据再转换");
                 return;
             }
-            List<String> fiveList;
-            SplitToNumbers(five, 4, out fiveList);
+            List<String> fourList;
+            SplitToNumbers(four, 4, out fourList);
             List<String> preResult = new List<string>();
             List<String> postResult = new List<string>();
-            for (int i = 0; i < fiveList.Count; i++)
+            for (int i = 0; i < fourList.Count; i++)
             {
                 //4位进行
-                String val = fiveList[i].Trim();
+                String val = fourList[i].Trim();
                 String val_split = val.Substring(0, 3);
                 if (!preResult.Contains(val_split))
                     preResult.Add(val_split);
@@ -851,7 +849,7 @@ namespace SuoShuiFunction
                 split = D3D5Split.Text.Trim();
             PreCount.Text = preResult.Count.ToString();
             PostCount.Text = postResult.Count.ToString();
-            D5Count.Text = fiveList.Count.ToString();
+            D5Count.Text = fourList.Count.ToString();
             preResult.Sort();
             postResult.Sort();
             ShowResult(preResult, PreThree, 8, split);

@@ -24,14 +24,14 @@ namespace SuoShuiFunction
             fiveList.Add(Attach8);
             fiveList.Add(Attach9);
             fiveList.Add(Attach10);
-            string Text = "";
+            string text = "";
             // Text is built from the list order. ToString sorts Dan in place, so after any
             // ToString call this order is ascending.
             for (int i = 0; i < attach.Dan.Count; i++)
             {
-                Text += attach.Dan[i].ToString() + ";";
+                text += attach.Dan[i].ToString() + ";";
             }
-            ShowByText(Text, fiveList);
+            ShowByText(text, fiveList);
 
             List<Button> countList = new List<Button>();
             countList.Add(AttachCount1);
@@ -40,12 +40,12 @@ namespace SuoShuiFunction
             countList.Add(AttachCount4);
             countList.Add(AttachCount5);
             countList.Add(AttachCount6);
-            Text = "";
+            text = "";
             for (int i = 0; i < attach.Count.Count; i++)
             {
-                Text += attach.Count[i].ToString() + ";";
+                text += attach.Count[i].ToString() + ";";
             }
-            ShowByText(Text, countList);
+            ShowByText(text, countList);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace SuoShuiFunction
         /// </summary>
         private void Confirm5D_Click(object sender, EventArgs e)
         {
-            BaseData data = new BaseData();
+            BaseData data;
             GetDanInfoByString(ConditionShow.Text, out data);
             if (!data.MainDan.IsRight())
             {

@@ -115,8 +115,8 @@ namespace SuoShuiFunction
                 MessageBox.Show("请输入后二数据再转换");
                 return;
             }
-            List<string> preD2 = new List<string>();
-            List<string> postD2 = new List<string>();
+            List<string> preD2;
+            List<string> postD2;
             // Both fields are split into entries of at least two characters after trimming, as the
             // loop below indexes d2Left[1] and d2Right[0] directly.
             SplitToNumbers(pre, 2, out preD2);
@@ -141,18 +141,18 @@ namespace SuoShuiFunction
             }
             // All entries have the same length here, so sorting the strings gives numeric order.
             tempList.Sort();
-            string spliter = " ";
+            string split = " ";
             // The separator box shows "空格" for a single space. Any other choice is used as the
             // literal separator.
             if (D3D2Split.Text.Trim() != "空格")
             {
-                spliter = D3D2Split.Text.Trim();
+                split = D3D2Split.Text.Trim();
             }
             PreD2Count.Text = preD2.Count.ToString();
             PostD2Count.Text = postD2.Count.ToString();
             // This shows the count of joined numbers, duplicates included.
             D3Count.Text = tempList.Count.ToString();
-            ShowResult(tempList, D3Result, 8, spliter);
+            ShowResult(tempList, D3Result, 8, split);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace SuoShuiFunction
                 MessageBox.Show("请输入三星数据再转换");
                 return;
             }
-            List<string> listD3 = new List<string>();
+            List<string> listD3;
             SplitToNumbers(post, 3, out listD3);
             List<string> listD2Left = new List<string>();
             List<string> listD2Right = new List<string>();
@@ -189,10 +189,10 @@ namespace SuoShuiFunction
                     listD2Right.Add(d2);
                 }
             }
-            string spliter = " ";
+            string split = " ";
             if (D3D2Split.Text.Trim() != "空格")
             {
-                spliter = D3D2Split.Text.Trim();
+                split = D3D2Split.Text.Trim();
             }
             // The pair counts are distinct values, while D3Count below counts every split entry,
             // duplicates included.
@@ -203,8 +203,8 @@ namespace SuoShuiFunction
             // only the output text.
             listD2Left.Sort();
             listD2Right.Sort();
-            ShowResult(listD2Left, PreD2Text, 8, spliter);
-            ShowResult(listD2Right, PostD2Text, 8, spliter);
+            ShowResult(listD2Left, PreD2Text, 8, split);
+            ShowResult(listD2Right, PostD2Text, 8, split);
         }
 
         /// <summary>
@@ -225,8 +225,8 @@ namespace SuoShuiFunction
                 MessageBox.Show("请输入后二数据再转换");
                 return;
             }
-            List<string> preD2 = new List<string>();
-            List<string> postD2 = new List<string>();
+            List<string> preD2;
+            List<string> postD2;
             SplitToNumbers(pre, 2, out preD2);
             SplitToNumbers(post, 2, out postD2);
             List<string> tempList = new List<string>();
@@ -240,16 +240,16 @@ namespace SuoShuiFunction
                 }
             }
             tempList.Sort();
-            string spliter = " ";
+            string split = " ";
             if (D3D2Split.Text.Trim() != "空格")
             {
-                spliter = D3D2Split.Text.Trim();
+                split = D3D2Split.Text.Trim();
             }
             PreD2Count.Text = preD2.Count.ToString();
             PostD2Count.Text = postD2.Count.ToString();
             // The four-digit count reuses the same box as the three-digit count.
             D3Count.Text = tempList.Count.ToString();
-            ShowResult(tempList, D3Result, 8, spliter);
+            ShowResult(tempList, D3Result, 8, split);
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace SuoShuiFunction
                 MessageBox.Show("请输入四星数据再转换");
                 return;
             }
-            List<string> listD4 = new List<string>();
+            List<string> listD4;
             SplitToNumbers(post, 4, out listD4);
             List<string> listD2Left = new List<string>();
             List<string> listD2Right = new List<string>();
@@ -284,21 +284,21 @@ namespace SuoShuiFunction
                     listD2Right.Add(d2);
                 }
             }
-            string spliter = " ";
+            string split = " ";
             if (D3D2Split.Text.Trim() != "空格")
             {
-                spliter = D3D2Split.Text.Trim();
+                split = D3D2Split.Text.Trim();
             }
             PreD2Count.Text = listD2Left.Count.ToString();
             PostD2Count.Text = listD2Right.Count.ToString();
             D3Count.Text = listD4.Count.ToString();
             listD2Left.Sort();
             listD2Right.Sort();
-            ShowResult(listD2Left, PreD2Text, 8, spliter);
-            ShowResult(listD2Right, PostD2Text, 8, spliter);
+            ShowResult(listD2Left, PreD2Text, 8, split);
+            ShowResult(listD2Right, PostD2Text, 8, split);
         }
         #endregion
-        #region 三星缩水
+        #region 五星、四星、三星、二星缩水条件
         private BaseData D4Data = new BaseData();
         private DanData CurrentAttach4 = new DanData();
         private BaseData D2Data = new BaseData();
@@ -352,9 +352,8 @@ namespace SuoShuiFunction
         /// This uses the same two looks as SelectAllButtons and ClearButtons. Changing one style
         /// means changing every copy, or the highlight states will stop matching.
         /// </summary>
-        private void ChangeButtonColorAndSize(bool add,object obj)
+        private void ChangeButtonColorAndSize(bool add,Button curButton)
         {
-            Button curButton = (Button)obj;
             if(add)
             {
                 curButton.BackColor = Color.Coral;
