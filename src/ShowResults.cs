@@ -59,8 +59,8 @@ namespace SuoShuiFunction
         /// </summary>
         private void ComputeMoney_Click(object sender, EventArgs e)
         {
-            double balance;
-            if (!double.TryParse(TotalMoney.Text, out balance))
+            double payout;
+            if (!double.TryParse(TotalMoney.Text, out payout))
             {
                 MessageBox.Show("平台奖金不正确，请检查");
                 return;
@@ -129,7 +129,7 @@ namespace SuoShuiFunction
             string result = show.Count.ToString() + "中" + money_earn.ToString() + ", ";
             // Each unit costs 2. Example: payout 1930, 3 hits and 200 units give 3*1930 - 200*2 =
             // 5390, shown as profit.
-            double jeiyu = money_earn * balance - money_plus * 2;
+            double jeiyu = money_earn * payout - money_plus * 2;
             // A result of exactly 0 falls into the loss branch. The ".##" format prints no digits
             // for 0, so only "亏损" appears.
             if (jeiyu > 0)

@@ -204,7 +204,7 @@ namespace SuoShuiFunction
             if (sum.Count > 0 && !sum.Contains(SumResult))
                 error += "合值错  ";
 
-            List<string> xingTai = new List<string>();
+            List<string> xingTai;
             GetIncludeNums(baiWei, shiWei, geWei, out xingTai);
 
             if ((type == InCludeType.Exclude && xingTai.Contains(num)) || (type == InCludeType.Include && !xingTai.Contains(num)))
@@ -338,7 +338,7 @@ namespace SuoShuiFunction
             }
             else
             {
-                string error = "";
+                string error;
                 resultText = seqYear + "期，" + preafter + count.ToString() + "注，" + "开奖号: " + realnum + "   挂  ";
                 GetError(realnum, data, sum, type, baiWei, shiWei, geWei, out error);
                 resultText += error;
@@ -356,11 +356,9 @@ namespace SuoShuiFunction
             // earlier lines.
             FileStream fs = new FileStream(savePath, FileMode.OpenOrCreate);
             fs.Seek(0, SeekOrigin.End);//追加
-            // Closing the writer flushes its buffer and closes the stream. The earlier fs.Flush
-            // runs before the writer has pushed its text into the stream.
+            // Closing the writer flushes its buffer and closes the stream.
             StreamWriter sr = new StreamWriter(fs, Encoding.GetEncoding("gb2312"));
             sr.WriteLine(resultText);
-            fs.Flush();
             sr.Close();
         }
 
@@ -451,7 +449,6 @@ namespace SuoShuiFunction
             fs.Seek(0, SeekOrigin.End);//追加
             StreamWriter sr = new StreamWriter(fs, Encoding.GetEncoding("gb2312"));
             sr.WriteLine(resultText);
-            fs.Flush();
             sr.Close();
         }
 

@@ -411,7 +411,7 @@ namespace SuoShuiFunction
             }
 
 
-            List<string> result = new List<string>();
+            List<string> result;
             CommonFunctions.SuoShui(DanChong.Checked, DanMa, DanMaCount, DanHeChong.Checked, DanMaHe, DanMaHeCount, DanChaChong.Checked, DanMaCha, DanMaChaCount,
                                        DanKuaChong.Checked, DanMaKua, DanMaKuaCount, HeZhi, Types, includeType, out result);
 
@@ -433,7 +433,7 @@ namespace SuoShuiFunction
             }
             else
             {
-                List<string> ZuResult = new List<string>();
+                List<string> ZuResult;
                 // Group mode shows the count of the converted list, not of the straight result,
                 // because conversion can merge several straight picks into one group pick.
                 SuoShui3D.ZhiTransformToZu(result, out ZuResult);
@@ -445,7 +445,7 @@ namespace SuoShuiFunction
         private void LiangMaSaveResult_Click(object sender, EventArgs e)
         {
             string SavePathAndFileName = SavePath.Text;
-            string XingNum = SequenceNum.Text.Trim();
+            string SeqNum = SequenceNum.Text.Trim();
             string TargetNum = TargetNumber.Text.Trim();
 
             // Only the length is checked; the draw number text is not checked for digits before it
@@ -463,7 +463,7 @@ namespace SuoShuiFunction
                 isPre3 = false;
             }
 
-            if (XingNum == "")
+            if (SeqNum == "")
             {
                 MessageBox.Show("请正确输入期号");
                 return;
@@ -490,11 +490,11 @@ namespace SuoShuiFunction
             // The filter is run again here only to match the settings being saved; its result is
             // not used below, and the text saved is whatever is currently shown in the result box,
             // which may come from an earlier run.
-            List<string> result = new List<string>();
+            List<string> result;
             CommonFunctions.SuoShui(DanChong.Checked, DanMa, DanMaCount, DanHeChong.Checked, DanMaHe, DanMaHeCount, DanChaChong.Checked, DanMaCha, DanMaChaCount,
                                        DanKuaChong.Checked, DanMaKua, DanMaKuaCount, HeZhi, Types, includeType, out result);
 
-            CommonFunctions.GetResult(SavePathAndFileName, XingNum, TargetNum, isPre3, DanMa, DanMaCount, DanMaHe, DanMaHeCount, DanMaCha, DanMaChaCount, DanMaKua, DanMaKuaCount, HeZhi, includeType, Types, LiangMaResult.Text);
+            CommonFunctions.GetResult(SavePathAndFileName, SeqNum, TargetNum, isPre3, DanMa, DanMaCount, DanMaHe, DanMaHeCount, DanMaCha, DanMaChaCount, DanMaKua, DanMaKuaCount, HeZhi, includeType, Types, LiangMaResult.Text);
         }
 
         private void ShowHistory_Click(object sender, EventArgs e)
@@ -517,7 +517,7 @@ namespace SuoShuiFunction
             while (!reader.EndOfStream)
             {
                 // Blank lines are dropped so the history dialog only receives lines with content.
-                string tempResult = reader.ReadLine().ToString();
+                string tempResult = reader.ReadLine();
                 if (tempResult == "")
                 {
                     continue;
@@ -526,10 +526,6 @@ namespace SuoShuiFunction
                 allHistoryResult.Add(tempResult);
             }
 
-
-            // Flush on a read-only stream writes nothing; the reader's Close is what releases the
-            // file.
-            fileStream.Flush();
             reader.Close();
 
             ShowResults historyResult = new ShowResults(allHistoryResult);

@@ -98,14 +98,14 @@ namespace SuoShuiFunction
             // The parity of the digit on the button decides which list it toggles. Even digits go
             // to OuHe and odd digits to JiHe. A second click removes the digit again, so neither
             // list ever holds a digit twice.
-            int temp = int.Parse(btn.Text);
+            int digit = int.Parse(btn.Text);
             int index;
-            if (temp%2==0)
+            if (digit%2==0)
             {
-                index = OuHe.IndexOf(temp);
+                index = OuHe.IndexOf(digit);
                 if (index==-1)
                 {
-                    OuHe.Add(temp);
+                    OuHe.Add(digit);
                     btn.BackColor = Color.Coral;
                     btn.ForeColor = Color.Blue;
                 }
@@ -118,10 +118,10 @@ namespace SuoShuiFunction
             }
             else
             {
-                index = JiHe.IndexOf(temp);
+                index = JiHe.IndexOf(digit);
                 if (index == -1)
                 {
-                    JiHe.Add(temp);
+                    JiHe.Add(digit);
                     btn.BackColor = Color.Coral;
                     btn.ForeColor = Color.Blue;
                 }
@@ -147,12 +147,11 @@ namespace SuoShuiFunction
         /// <param name="btn"></param>
         private void ControlJiOuHeCountBtn(Button btn,ref List<int> list)
         {
-            int temp = int.Parse(btn.Text);
-            int index;
-            index = list.IndexOf(temp);
+            int value = int.Parse(btn.Text);
+            int index = list.IndexOf(value);
             if (index == -1)
             {
-                list.Add(temp);
+                list.Add(value);
                 btn.BackColor = Color.Coral;
                 btn.ForeColor = Color.Blue;
             }
@@ -397,7 +396,7 @@ namespace SuoShuiFunction
             {
                 inXingTypeList.Add(XingTypeList.Items[i].ToString());
             }       
-            List<string> liangMaHeResult = new List<string>();
+            List<string> liangMaHeResult;
             // When 计重胆 is checked, SuoShui is used; otherwise SuoShuiForChong is used.
             if (OneNumOneCount.Checked)
             {
@@ -424,7 +423,7 @@ namespace SuoShuiFunction
             }
             else
             {
-                List<string> zuList = new List<string>();
+                List<string> zuList;
                 // In 组选 mode, the 直选 results are converted by ZhiTransformToZu, and the count
                 // shown is the size of the converted list.
                 SuoShui3D.ZhiTransformToZu(liangMaHeResult, out zuList);
@@ -450,29 +449,29 @@ namespace SuoShuiFunction
             // none, so the text never ends in a separator. When the list is empty, nothing is
             // written.
             box.Text = "";
-            string temp = "";
-            int ttemp = 0;
+            string sb = "";
+            int count = 0;
             for (int i=0;i< text.Count -1; i++)
             {
-                temp += text[i] + split;
+                sb += text[i] + split;
                 // Breaks the line after every rowCount items. With rowCount 15, the break follows
                 // items at index 14, 29, 44 and so on. A rowCount of zero throws
                 // DivideByZeroException here.
                 if (i % rowCount == rowCount - 1)
                 {
-                    temp += Environment.NewLine;
+                    sb += Environment.NewLine;
                 }
-                ttemp++;
+                count++;
                 // Moves the built text into the box every 10000 items, so the local string is
                 // flushed in batches rather than carried for the whole list.
-                if (ttemp>=10000)
+                if (count>=10000)
                 {
-                    ttemp = 0;
-                    box.Text += temp;
-                    temp = "";
+                    count = 0;
+                    box.Text += sb;
+                    sb = "";
                 }
             }
-            box.Text += temp;
+            box.Text += sb;
             if (text.Count > 0)
             {
                 box.Text += text[text.Count - 1];
@@ -483,7 +482,7 @@ namespace SuoShuiFunction
         {
             // The save path comes from a read-only box set in the designer.
             string path = SavePath.Text;
-            string num = SequenceNum.Text.Trim();
+            string seq = SequenceNum.Text.Trim();
             string kaiJiang = TargetNumber.Text.Trim();
             // The draw number must have at least three characters. Its content is not checked
             // further here.
@@ -492,14 +491,13 @@ namespace SuoShuiFunction
                 MessageBox.Show("请正确输入开奖号");
                 return;
             }
-            // post is true for 前三 and false for 后三.
-            bool post = true;   //前三为真，后三为假
+            bool isPre = true;   //前三为真，后三为假
             if (LiangMaPostThree.Checked)
             {
-                post = false;
+                isPre = false;
             }
 
-            if (num=="")
+            if (seq=="")
             {
                 MessageBox.Show("请正确输入期号");
                 return;
@@ -528,7 +526,7 @@ namespace SuoShuiFunction
             // The filter settings are rebuilt the same way as for a run, and the text currently
             // shown is saved with them. The saved text may therefore come from an earlier run than
             // the current settings.
-            SuoShuiLiangMaHe.GetResult(path, num, kaiJiang, post, data, HeZhi, inCludeType, inXingTypeList, LiangMaResult.Text);
+            SuoShuiLiangMaHe.GetResult(path, seq, kaiJiang, isPre, data, HeZhi, inCludeType, inXingTypeList, LiangMaResult.Text);
         }
 
         private void ShowHistory_Click(object sender, EventArgs e)
@@ -546,11 +544,10 @@ namespace SuoShuiFunction
             while (true)
             {
                 if (sr.EndOfStream) { break; }
-                str = sr.ReadLine().ToString();
+                str = sr.ReadLine();
                 if (str == "") { continue; }
                 inText.Add(str);
             }
-            fs.Flush();
             sr.Close();
             ShowResults form = new ShowResults(inText);
             form.ShowDialog();
@@ -583,7 +580,7 @@ namespace SuoShuiFunction
             {
                 inXingTypeList.Add(XingTypeList.Items[i].ToString());
             }
-            List<string> liangMaHeResult = new List<string>();
+            List<string> liangMaHeResult;
             if (OneNumOneCount.Checked)
             {
                 SuoShuiLiangMaHe.SuoShui(inData, HeZhi, inCludeType, inXingTypeList, out liangMaHeResult);
@@ -607,7 +604,7 @@ namespace SuoShuiFunction
             }
             else
             {
-                List<string> zuList = new List<string>();
+                List<string> zuList;
                 SuoShui3D.ZhiTransformToZu(liangMaHeResult, out zuList);
                 LiangMaCount.Text = zuList.Count.ToString();
                 ShowResult(zuList, LiangMaResult, rowCount, split);
