@@ -5,7 +5,7 @@ using Xunit;
 namespace SuoShuiFunction.Tests
 {
     /// <summary>
-    /// Jobs 1 to 7: the seven tabs of 缩水组号.
+    /// The seven tabs of 缩水组号.
     /// </summary>
     public class Form1Tests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace SuoShuiFunction.Tests
 {
     /// <summary>
-    /// Job 12: 计算输赢 of the history dialog.
+    /// 计算输赢 of the history dialog.
     /// </summary>
     public class ShowResultsTests
     {

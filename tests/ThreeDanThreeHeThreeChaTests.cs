@@ -8,7 +8,7 @@ using Xunit;
 namespace SuoShuiFunction.Tests
 {
     /// <summary>
-    /// Jobs 8 and 9: 胆合跨差组号.
+    /// 胆合跨差组号: 缩水 and 记录结果.
     /// </summary>
     public class ThreeDanThreeHeThreeChaTests
     {

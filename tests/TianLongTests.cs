@@ -8,7 +8,7 @@ using Xunit;
 namespace SuoShuiFunction.Tests
 {
     /// <summary>
-    /// Jobs 10 and 11: 天龙两码合组号.
+    /// 天龙两码合组号: 缩水 and 记录结果.
     /// </summary>
     public class TianLongTests
     {
